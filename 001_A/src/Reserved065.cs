@@ -1,0 +1,13 @@
+namespace A
+{
+	/// <summary>
+	/// Sealed, so this field is effectively internal.
+	/// </summary>
+	internal sealed class Reserved065
+	{
+		/// <summary>
+		/// Static default null.
+		/// </summary>
+		protected internal static Reserved065 Instance;
+	}
+}

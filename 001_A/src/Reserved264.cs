@@ -1,0 +1,13 @@
+namespace A
+{
+	/// <summary>
+	/// Sealed type whose field acts as internal.
+	/// </summary>
+	internal sealed class Reserved264
+	{
+		/// <summary>
+		/// One shared value, null by default.
+		/// </summary>
+		protected internal static Reserved264 Instance;
+	}
+}
