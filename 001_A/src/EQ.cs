@@ -9,6 +9,7 @@ namespace A
     using System.Text;
     using System.Windows.Forms;
     using Adjutant.Library.S3D;
+    using Adjutant.Library.Definitions;
 
     /// <summary>
     /// Panel with the object tree on the left and a read-only detail text box on the right. A fills

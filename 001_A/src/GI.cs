@@ -102,7 +102,7 @@ namespace A
                 QT.A(this, true);
                 WFB.A(listSounds, 0);
                 // The label shows the first entry's format only.
-                HS.A(lblFormat, ZDB.A(IZB.A(entries, 0).db));
+                HS.A(lblFormat, ZDB.A(IZB.A(entries, 0).Format));
                 return;
             }
             HS.A(lblFormat, "");
@@ -118,15 +118,15 @@ namespace A
             U entry = IZB.A(entries, index);
             string path = TT.A(GYB.A(), UQ.A(15068));
             SN data = CreateSound(entry);
-            switch (entry.db)
+            switch (entry.Format)
             {
                 case Composer.SoundFormat.XMA:
-                    PG.A(entry.A, entry.cz, data, path);
+                    PG.A(entry.SoundStream, entry.ID, data, path);
                     return;
                 case Composer.SoundFormat.WwiseOGG:
                     throw ELB.A(UQ.A(15192));
                 case Composer.SoundFormat.XWMA:
-                    PG.B(entry.A, entry.cz, data, path);
+                    PG.B(entry.SoundStream, entry.ID, data, path);
                     return;
                 default:
                     throw SHB.A(UQ.A(15285));
@@ -177,18 +177,18 @@ namespace A
                         array[5] = LZB.A(VZ.A(saveFileDialog));
                         string path = TFB.A(array);
                         SN data = CreateSound(entry);
-                        switch (entry.db)
+                        switch (entry.Format)
                         {
                             case Composer.SoundFormat.XMA:
-                                PG.A(entry.A, entry.cz, data, path);
+                                PG.A(entry.SoundStream, entry.ID, data, path);
                                 break;
                             case Composer.SoundFormat.WwiseOGG:
                                 // WwiseOGG export passes the entry's stored size, not the parsed
                                 // data.
-                                PG.B(entry.A, entry.cz, entry.B, path);
+                                PG.B(entry.SoundStream, entry.ID, entry.SoundCardOffset, path);
                                 break;
                             case Composer.SoundFormat.XWMA:
-                                PG.B(entry.A, entry.cz, data, path);
+                                PG.B(entry.SoundStream, entry.ID, data, path);
                                 break;
                             default:
                                 throw SHB.A(UQ.A(15285));
@@ -332,7 +332,7 @@ namespace A
                     break;
                 }
                 SN data = CreateSound(item);
-                switch (item.db)
+                switch (item.Format)
                 {
                     case Composer.SoundFormat.XMA:
                     {
@@ -341,7 +341,7 @@ namespace A
                         {
                             IFB.A(JFB.A(path));
                         }
-                        PG.A(item.A, item.cz, data, path);
+                        PG.A(item.SoundStream, item.ID, data, path);
                         break;
                     }
                     case Composer.SoundFormat.WwiseOGG:
@@ -350,18 +350,18 @@ namespace A
                         {
                             IFB.A(JFB.A(path));
                         }
-                        PG.B(item.A, item.cz, item.B, path);
+                        PG.B(item.SoundStream, item.ID, item.SoundCardOffset, path);
                         break;
                     }
                     // XWMA and unknown formats are not exported here and throw with the format
                     // name.
                     case Composer.SoundFormat.XWMA:
                     {
-                        throw ELB.A(TT.A(ZDB.A(item.db), UQ.A(15438)));
+                        throw ELB.A(TT.A(ZDB.A(item.Format), UQ.A(15438)));
                     }
                     default:
                     {
-                        throw ELB.A(TT.A(ZDB.A(item.db), UQ.A(15438)));
+                        throw ELB.A(TT.A(ZDB.A(item.Format), UQ.A(15438)));
                     }
                 }
             }
@@ -377,14 +377,14 @@ namespace A
             {
                 map.A = UZB.A();
                 T first = new T();
-                first.A = UQ.A(15469);
-                first.cv = new TO(TZB.A(TT.A(map.D(), UQ.A(15488))), CC.B);
-                first.cw = new DO(first.cv);
+                first.Name = UQ.A(15469);
+                first.State = new TO(TZB.A(TT.A(map.D(), UQ.A(15488))), CC.B);
+                first.Options = new DO(first.State);
                 map.A.Add(first);
                 T second = new T();
-                second.A = UQ.A(15517);
-                second.cv = new TO(TZB.A(TT.A(map.D(), UQ.A(15540))), CC.B);
-                second.cw = new DO(second.cv);
+                second.Name = UQ.A(15517);
+                second.State = new TO(TZB.A(TT.A(map.D(), UQ.A(15540))), CC.B);
+                second.Options = new DO(second.State);
                 map.A.Add(second);
             }
         }
@@ -396,7 +396,7 @@ namespace A
         {
             foreach (T package in cache.A)
             {
-                this.ScanPackage(package.cw, package.cv, scanner);
+                this.ScanPackage(package.Options, package.State, scanner);
             }
             for (int i = 0; i < banks.Count; i++)
             {
@@ -423,7 +423,7 @@ namespace A
             BP file = null;
             foreach (T package in cache.A)
             {
-                file = package.cw.A(id);
+                file = package.Options.A(id);
                 if (file != null)
                 {
                     owner = package;
@@ -436,7 +436,7 @@ namespace A
             }
             // File offset plus two offsets from the event, e.g. 4096 + 512 + 64 = 4672.
             int offset = KAC.A(file) + IAC.A(JAC.A(FAC.A(e))) + HAC.A(FAC.A(e));
-            this.AddSound(owner.cv, offset, GAC.A(FAC.A(e)), EAC.A(FAC.A(e)), XZB.A(DAC.A(e)));
+            this.AddSound(owner.State, offset, GAC.A(FAC.A(e)), EAC.A(FAC.A(e)), XZB.A(DAC.A(e)));
         }
 
         private void scanner_FileFound(object sender, YM<BP> e)
@@ -444,9 +444,9 @@ namespace A
             TO reader = null;
             foreach (T package in cache.A)
             {
-                if (package.cw.A(NAC.A(OAC.A(e))) != null)
+                if (package.Options.A(NAC.A(OAC.A(e))) != null)
                 {
-                    reader = package.cv;
+                    reader = package.State;
                     break;
                 }
             }
@@ -465,11 +465,11 @@ namespace A
             Composer.SoundFormat soundFormat = FO.A(data);
             U entry = new U
             {
-                A = reader,
-                cz = offset,
-                B = size,
-                da = id,
-                db = soundFormat
+                SoundStream = reader,
+                ID = offset,
+                SoundCardOffset = size,
+                SeqExecuteInstruction = id,
+                Format = soundFormat
             };
             if (isLoaded)
             {
@@ -538,8 +538,8 @@ namespace A
         /// </summary>
         private static SN CreateSound(U entry)
         {
-            entry.A.A((long) entry.cz);
-            return new SN(entry.A, entry.B);
+            entry.SoundStream.A((long) entry.ID);
+            return new SN(entry.SoundStream, entry.SoundCardOffset);
         }
 
         /// <summary>

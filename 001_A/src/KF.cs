@@ -3,10 +3,10 @@ namespace A {
         protected ScenarioModel() { }
         public ScenarioModel(MB map, int offset) {
             TO reader = map.ek;
-            reader.A(offset);
-            reader.A(offset + 12);
+            reader.A((long)offset);
+            reader.A((long)(offset + 12));
             A = ER.A(reader);
-            reader.A(offset + 56);
+            reader.A((long)(offset + 56));
             var count = ER.A(reader);
             var address = (int)(ER.A(reader) - map.eu);
             // Regions are laid out back to back with a 172-value stride, so region i=2 starts at
@@ -18,10 +18,10 @@ namespace A {
         public sealed class ScenarioRegion : I.H {
             public ScenarioRegion(MB map, int offset) {
                 TO reader = map.ek;
-                reader.A(offset);
-                reader.A(offset + 12);
+                reader.A((long)offset);
+                reader.A((long)(offset + 12));
                 A = ER.A(reader);
-                reader.A(offset + 16);
+                reader.A((long)(offset + 16));
                 var count = ER.A(reader);
                 var address = (int)(ER.A(reader) - map.eu);
                 // These lists are created before the loops fill them, so a region with zero
@@ -32,7 +32,7 @@ namespace A {
                     // address + 72.
                     JR.A(ai, new RegionEntry(map, (address + (24 * i))));
                 }
-                reader.A(offset + 28);
+                reader.A((long)(offset + 28));
                 count = ER.A(reader);
                 address = (int)(ER.A(reader) - map.eu);
                 aj = new System.Collections.Generic.List<G>();
@@ -43,8 +43,8 @@ namespace A {
             public sealed class RegionEntry : F {
                 public RegionEntry(MB map, int offset) {
                     TO reader = map.ek;
-                    reader.A(offset);
-                    reader.A(offset + 12);
+                    reader.A((long)offset);
+                    reader.A((long)(offset + 12));
                     A = ER.A(reader);
                     B = ER.A(reader);
                     C = GR.A(reader);
@@ -56,7 +56,7 @@ namespace A {
             public sealed class RegionBounds : G {
                 public RegionBounds(MB map, int offset) {
                     TO reader = map.ek;
-                    reader.A(offset);
+                    reader.A((long)offset);
                     A = LR.A(reader);
                     B = LR.A(reader);
                     C = LR.A(reader);
@@ -73,10 +73,10 @@ namespace A {
         /// </summary>
         public ScenarioModelVariant(MB map, int offset) {
             TO reader = map.ek;
-            reader.A(offset);
-            reader.A(offset + 12);
+            reader.A((long)offset);
+            reader.A((long)(offset + 12));
             A = ER.A(reader);
-            reader.A(offset + 28);
+            reader.A((long)(offset + 28));
             var count = ER.A(reader);
             var address = (int)(ER.A(reader) - map.eu);
             for (int i = 0; (i < count); i = (i + 1)) {
@@ -86,7 +86,7 @@ namespace A {
         public sealed class VariantRegion : I.H {
             public VariantRegion(MB map, int offset) {
                 TO reader = map.ek;
-                reader.A(offset);
+                reader.A((long)offset);
                 // Here the entry count sits at the region's own offset, not at offset + 16 as in
                 // ScenarioRegion.
                 var count = ER.A(reader);
@@ -94,7 +94,7 @@ namespace A {
                 for (int i = 0; (i < count); i = (i + 1)) {
                     JR.A(ai, new VariantEntry(map, (address + (20 * i))));
                 }
-                reader.A(offset + 12);
+                reader.A((long)(offset + 12));
                 count = ER.A(reader);
                 address = (int)(ER.A(reader) - map.eu);
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -104,8 +104,8 @@ namespace A {
             public sealed class VariantEntry : F {
                 public VariantEntry(MB map, int offset) {
                     TO reader = map.ek;
-                    reader.A(offset);
-                    reader.A(offset + 12);
+                    reader.A((long)offset);
+                    reader.A((long)(offset + 12));
                     A = ER.A(reader);
                     B = GR.A(reader);
                     // This discarded read must stay, because C is read right after it and would
@@ -117,7 +117,7 @@ namespace A {
             public sealed class VariantBounds : G {
                 public VariantBounds(MB map, int offset) {
                     TO reader = map.ek;
-                    reader.A(offset);
+                    reader.A((long)offset);
                     A = LR.A(reader);
                     B = LR.A(reader);
                     C = LR.A(reader);

@@ -8,8 +8,8 @@ namespace A
         public BitmapTag(MB rsp, int pos)
         {
             TO s = rsp.ek;
-            s.A(pos);
-            s.A(pos + 84);
+            s.A((long)pos);
+            s.A((long)(pos + 84));
             int count = ER.A(s);
             // Each block is a count followed by a second value, from which rsp.eu is subtracted.
             // Elements then sit at fixed strides: 64 bytes per sequence and 48 per bitmap. For
@@ -18,7 +18,7 @@ namespace A
             for (int i = 0; i < count; i++)
                 this.A.Add(new Sequence(rsp, off + 64 * i));
 
-            s.A(pos + 96);
+            s.A((long)(pos + 96));
             count = ER.A(s);
             off = ER.A(s) - rsp.eu;
             for (int i = 0; i < count; i++)
@@ -30,17 +30,17 @@ namespace A
             public Sequence(MB rsp, int pos)
             {
                 TO s = rsp.ek;
-                s.A(pos);
+                s.A((long)pos);
                 this.A = s.A(32);
                 sw = GR.A(s);
                 B = GR.A(s);
-                s.A(pos + 52);
+                s.A((long)(pos + 52));
                 int count = ER.A(s);
                 int off = ER.A(s) - rsp.eu;
                 for (int i = 0; i < count; i++)
                     sx.Add(new Sprite(rsp, off + 32 * i));
 
-                s.A(pos + 64);
+                s.A((long)(pos + 64));
             }
 
             public sealed class Sprite : II
@@ -48,7 +48,7 @@ namespace A
                 public Sprite(MB rsp, int pos)
                 {
                     TO s = rsp.ek;
-                    s.A(pos);
+                    s.A((long)pos);
                     A = GR.A(s);
                     short unknown = GR.A(s);
                     int unknown32 = ER.A(s);
@@ -66,7 +66,7 @@ namespace A
             public BitmapData(MB rsp, int pos)
             {
                 TO s = rsp.ek;
-                s.A(pos);
+                s.A((long)pos);
                 ta = s.A(4, true);
                 tb = PKB.A(s);
                 tc = PKB.A(s);
@@ -83,7 +83,7 @@ namespace A
                 J = ER.A(s);
 
                 // pos + 48 matches the 48-byte stride the caller uses.
-                s.A(pos + 48);
+                s.A((long)(pos + 48));
             }
 
             public override int A() { return tb; }
@@ -108,10 +108,10 @@ namespace A
                 z = new FileStream(TT.A(rsp.D(), UQ.A(16652)), FileMode.Open, FileAccess.Read);
                 s = new TO(z, CC.A);
 
-                s.A(8);
+                s.A((long)8);
                 int start = ER.A(s);
                 int index = pos + rsp.eu;
-                s.A(start + 12 * index + 8);
+                s.A((long)(start + 12 * index + 8));
                 pos = ER.A(s);
                 // With off = -pos, off2 becomes the stored value plus pos, so offsets in the
                 // external file are relative to this tag's position.
@@ -119,7 +119,7 @@ namespace A
             }
             else s = rsp.ek;
             
-            s.A(pos + 96);
+            s.A((long)(pos + 96));
             int count = ER.A(s);
             int off2 = ER.A(s) - off;
             for (int i = 0; i < count; i++)
@@ -141,7 +141,7 @@ namespace A
         {
             public SharedBitmapData(TO s, int pos)
             {
-                s.A(pos);
+                s.A((long)pos);
                 ta = s.A(4, true);
                 tb = PKB.A(s);
                 tc = PKB.A(s);
@@ -155,7 +155,7 @@ namespace A
                 I = ER.A(s);
                 J = ER.A(s);
 
-                s.A(pos + 48);
+                s.A((long)(pos + 48));
             }
 
             public override int A() { return tb; }

@@ -241,7 +241,7 @@ namespace A
 							}
 							else
 							{
-								compression = default(OE.GE);
+								compression = new OE.GE();
 								compression.js = (compression.B = (compression.C = (compression.D = (compression.E = new MO(0f, 0f)))));
 							}
 							DQ.A(ref submesh.jo[j], compression);

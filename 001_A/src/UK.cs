@@ -72,7 +72,7 @@ namespace A
 			stream.A((long)(tagOffset + 340));
 			int count = stream.ReadInt32();
 			int offset = stream.ReadInt32() - tj.eu;
-			for (int i = 0; i < 1; i++)
+			for (int i = 0; i < count; i++)
 			{
 				tn.Add(new NK.LK(tj, offset + 140 * i));
 			}

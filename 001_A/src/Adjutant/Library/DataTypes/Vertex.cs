@@ -29,7 +29,7 @@ namespace Adjutant.Library.DataTypes
             int o = (int)s.A();
             foreach (XmlNode i in n.ChildNodes)
             {
-                s.A(o + Convert.ToInt32(i.Attributes[UQ.A(4791)].Value, 16));
+                s.A((long)(o + Convert.ToInt32(i.Attributes[UQ.A(4791)].Value, 16)));
                 Values.Add(new VertexValue(i, s));
             }
 

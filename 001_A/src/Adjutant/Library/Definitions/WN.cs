@@ -1,3 +1,4 @@
+using A;
 using System;
 using Adjutant.Library.Imaging;
 using Adjutant.Library.Definitions;
@@ -35,12 +36,12 @@ namespace Adjutant.Library.Definitions
 
             // Fields are read out of file order. With the marker, the size is at +16, the format
             // at +38 and the type at +28; without it, at +12, +32 and +24.
-            Reader.A(Tag.A + (EmbeddedTAG ? 16 : 12));
+            Reader.A((long)(Tag.A + (EmbeddedTAG ? 16 : 12)));
 
             Width = ER.A(Reader);
             Height = ER.A(Reader);
 
-            Reader.A(Tag.A + (EmbeddedTAG ? 38 : 32));
+            Reader.A((long)(Tag.A + (EmbeddedTAG ? 38 : 32)));
 
             // This default never survives, because every switch arm either overwrites it or
             // throws.

@@ -1,3 +1,4 @@
+using A;
 using System.Collections.Generic;
 
 using Adjutant.Library.Utilities;
@@ -32,7 +33,7 @@ namespace Adjutant.Library.Definitions
             // reset to 0 at the end for other users of the same reader.
             TagReader.acq = Tag.A;
 
-            TagReader.A(0);
+            TagReader.A((long)0);
             short WDV0 = GR.A(TagReader);
             int WDOffset = ER.A(TagReader);
 	        short WDV2 = GR.A(TagReader);
