@@ -61,14 +61,19 @@ namespace Xbox.XDBF.GPD
          */
         public String LockedDescription { get; set; }
 
+        /// <summary>
+        /// Base address of the content server that RequestAvatarImage downloads from.
+        /// </summary>
+        public static string ContentServerAddress { get; set; } = "http://download.xboxlive.com/content/";
+
         // uses webclient to pull the award's icon at 128x128 pixels.
         public System.Drawing.Image RequestAvatarImage()
         {
-            // The URL is built from a fixed title folder, the size 128 and the award Guid's string
-            // form. The download blocks until it finishes, and network failures surface as
-            // WebClient exceptions.
+            // The URL is built from ContentServerAddress, a fixed title folder, the size 128 and
+            // the award Guid's string form. The download blocks until it finishes, and network
+            // failures surface as WebClient exceptions.
             WebClient wc = new WebClient();
-            return ImageByteArray.byteArrayToImage(wc.DownloadData("http://download.xboxlive.com/content/" + "4d530914" + "/thumbnails/" + 128 + "/" + this.ID.ToString() + ".png"));
+            return ImageByteArray.byteArrayToImage(wc.DownloadData(ContentServerAddress + "4d530914" + "/thumbnails/" + 128 + "/" + this.ID.ToString() + ".png"));
         }
 
         /// <summary>

@@ -125,6 +125,7 @@ namespace Xbox.XDBF.GPD
         {
             reader = new Xbox.IO.Reader(new MemoryStream(gpd), Xbox.IO.BaseIO.ByteOrder.BigEndian);
             writer = new Xbox.IO.Writer(reader.BaseStream, Xbox.IO.BaseIO.ByteOrder.BigEndian);
+            Init();
         }
 
         /// <summary>
