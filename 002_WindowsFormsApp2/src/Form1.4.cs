@@ -9,6 +9,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using JRPC_Client;
 
 namespace WindowsFormsApp2
 {

@@ -11,6 +11,7 @@
 using System;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using JRPC_Client;
 namespace WindowsFormsApp2
 {
     public partial class Form1 : Office2007Form

@@ -8,8 +8,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using Infinity.Properties;
 using System.Media;
-using ContentFlags;
-using HaloReign;
 
 namespace WindowsFormsApp2
 {

@@ -2416,4 +2416,14 @@ namespace WindowsFormsApp2
             }
         }
     }
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new Form1());
+        }
+    }
 }

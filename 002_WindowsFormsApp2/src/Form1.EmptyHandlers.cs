@@ -1,0 +1,150 @@
+/*
+ * Handlers that the designer code wires to controls but whose bodies the first commit does not
+ * hold. Neither these files nor their labels give an address or a value for what they would write
+ * to the console, so they are left empty and the controls do nothing (README lists them).
+ */
+using System;
+using DevComponents.DotNetBar;
+
+namespace WindowsFormsApp2
+{
+    public partial class Form1 : Office2007Form
+    {
+        private void buttonX23_Click(object sender, EventArgs e) { }
+        private void buttonX40_Click(object sender, EventArgs e) { }
+        private void buttonX52_Click(object sender, EventArgs e) { }
+        private void buttonX53_Click(object sender, EventArgs e) { }
+        private void buttonX54_Click(object sender, EventArgs e) { }
+        private void buttonX55_Click(object sender, EventArgs e) { }
+        private void buttonX57_Click(object sender, EventArgs e) { }
+        private void buttonX58_Click(object sender, EventArgs e) { }
+        private void buttonX68_Click(object sender, EventArgs e) { }
+        private void buttonX69_Click(object sender, EventArgs e) { }
+        private void buttonX71_Click(object sender, EventArgs e) { }
+        private void buttonX87_Click(object sender, EventArgs e) { }
+        private void buttonX88_Click(object sender, EventArgs e) { }
+        private void buttonX145_Click(object sender, EventArgs e) { }
+        private void buttonX146_Click(object sender, EventArgs e) { }
+        private void buttonX147_Click(object sender, EventArgs e) { }
+        private void buttonX148_Click(object sender, EventArgs e) { }
+        private void buttonX149_Click(object sender, EventArgs e) { }
+        private void buttonX150_Click(object sender, EventArgs e) { }
+        private void buttonX167_Click(object sender, EventArgs e) { }
+        private void buttonX168_Click(object sender, EventArgs e) { }
+        private void buttonX169_Click(object sender, EventArgs e) { }
+        private void buttonX170_Click(object sender, EventArgs e) { }
+        private void buttonX171_Click(object sender, EventArgs e) { }
+        private void buttonX172_Click(object sender, EventArgs e) { }
+        private void buttonX173_Click(object sender, EventArgs e) { }
+        private void buttonX174_Click(object sender, EventArgs e) { }
+        private void buttonX175_Click(object sender, EventArgs e) { }
+        private void buttonX176_Click(object sender, EventArgs e) { }
+        private void buttonX177_Click(object sender, EventArgs e) { }
+        private void buttonX178_Click(object sender, EventArgs e) { }
+        private void buttonX179_Click(object sender, EventArgs e) { }
+        private void buttonX180_Click(object sender, EventArgs e) { }
+        private void buttonX181_Click(object sender, EventArgs e) { }
+        private void buttonX182_Click(object sender, EventArgs e) { }
+        private void buttonX183_Click(object sender, EventArgs e) { }
+        private void buttonX184_Click(object sender, EventArgs e) { }
+        private void buttonX185_Click(object sender, EventArgs e) { }
+        private void buttonX186_Click(object sender, EventArgs e) { }
+        private void buttonX187_Click(object sender, EventArgs e) { }
+        private void buttonX188_Click(object sender, EventArgs e) { }
+        private void buttonX189_Click(object sender, EventArgs e) { }
+        private void buttonX190_Click(object sender, EventArgs e) { }
+        private void buttonX191_Click(object sender, EventArgs e) { }
+        private void buttonX192_Click(object sender, EventArgs e) { }
+        private void buttonX193_Click(object sender, EventArgs e) { }
+        private void buttonX194_Click(object sender, EventArgs e) { }
+        private void buttonX195_Click(object sender, EventArgs e) { }
+        private void buttonX196_Click(object sender, EventArgs e) { }
+        private void buttonX197_Click(object sender, EventArgs e) { }
+        private void buttonX198_Click(object sender, EventArgs e) { }
+        private void buttonX199_Click(object sender, EventArgs e) { }
+        private void buttonX200_Click(object sender, EventArgs e) { }
+        private void buttonX201_Click(object sender, EventArgs e) { }
+        private void buttonX202_Click(object sender, EventArgs e) { }
+        private void buttonX203_Click(object sender, EventArgs e) { }
+        private void buttonX204_Click(object sender, EventArgs e) { }
+        private void buttonX205_Click(object sender, EventArgs e) { }
+        private void buttonX206_Click(object sender, EventArgs e) { }
+        private void buttonX207_Click(object sender, EventArgs e) { }
+        private void buttonX208_Click(object sender, EventArgs e) { }
+        private void buttonX209_Click(object sender, EventArgs e) { }
+        private void buttonX210_Click(object sender, EventArgs e) { }
+        private void buttonX211_Click(object sender, EventArgs e) { }
+        private void buttonX212_Click(object sender, EventArgs e) { }
+        private void buttonX213_Click(object sender, EventArgs e) { }
+        private void buttonX214_Click(object sender, EventArgs e) { }
+        private void buttonX220_Click(object sender, EventArgs e) { }
+        private void buttonX221_Click(object sender, EventArgs e) { }
+        private void buttonX222_Click(object sender, EventArgs e) { }
+        private void buttonX223_Click(object sender, EventArgs e) { }
+        private void buttonX224_Click(object sender, EventArgs e) { }
+        private void buttonX225_Click(object sender, EventArgs e) { }
+        private void buttonX226_Click(object sender, EventArgs e) { }
+        private void buttonX227_Click(object sender, EventArgs e) { }
+        private void buttonX228_Click(object sender, EventArgs e) { }
+        private void buttonX229_Click(object sender, EventArgs e) { }
+        private void buttonX250_Click(object sender, EventArgs e) { }
+        private void buttonX256_Click(object sender, EventArgs e) { }
+        private void buttonX257_Click(object sender, EventArgs e) { }
+        private void buttonX258_Click(object sender, EventArgs e) { }
+        private void buttonX259_Click(object sender, EventArgs e) { }
+        private void buttonX260_Click(object sender, EventArgs e) { }
+        private void buttonX261_Click(object sender, EventArgs e) { }
+        private void buttonX263_Click(object sender, EventArgs e) { }
+        private void buttonX266_Click(object sender, EventArgs e) { }
+        private void buttonX267_Click(object sender, EventArgs e) { }
+        private void buttonX268_Click(object sender, EventArgs e) { }
+        private void buttonX269_Click(object sender, EventArgs e) { }
+        private void buttonX270_Click(object sender, EventArgs e) { }
+        private void buttonX273_Click(object sender, EventArgs e) { }
+        private void buttonX275_Click(object sender, EventArgs e) { }
+        private void buttonX294_Click(object sender, EventArgs e) { }
+        private void buttonX295_Click(object sender, EventArgs e) { }
+        private void buttonX296_Click(object sender, EventArgs e) { }
+        private void buttonX297_Click(object sender, EventArgs e) { }
+        private void buttonX298_Click(object sender, EventArgs e) { }
+        private void buttonX299_Click(object sender, EventArgs e) { }
+        private void buttonX303_Click(object sender, EventArgs e) { }
+        private void buttonX41_Click_1(object sender, EventArgs e) { }
+        private void buttonX163_Click_1(object sender, EventArgs e) { }
+        private void checkBoxX4_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX5_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX6_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX7_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX8_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX9_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX15_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX16_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX17_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX19_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX21_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX22_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBoxX23_CheckedChanged(object sender, EventArgs e) { }
+        private void label85_Click(object sender, EventArgs e) { }
+        private void numericUpDown7_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown8_ValueChanged(object sender, EventArgs e) { }
+        private void panelEx1_Click(object sender, EventArgs e) { }
+        private void pictureBox4_Click(object sender, EventArgs e) { }
+        private void pictureBox5_Click(object sender, EventArgs e) { }
+        private void pictureBox6_Click(object sender, EventArgs e) { }
+        private void pictureBox7_Click(object sender, EventArgs e) { }
+        private void switchButton85_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton86_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton87_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton88_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton93_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton94_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton95_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton106_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton107_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton120_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton121_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton122_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton123_ValueChanged(object sender, EventArgs e) { }
+        private void switchButton124_ValueChanged(object sender, EventArgs e) { }
+    }
+}
