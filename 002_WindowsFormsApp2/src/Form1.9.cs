@@ -306,7 +306,7 @@ namespace WindowsFormsApp2
             // comboItem61
             this.comboItem61.Text = "Maroon";
             // comboItem62
-            this.comboItem62.Text = "Brick";
+            this.comboItem62.Text = "Coral";
             // comboItem63
             this.comboItem63.Text = "Peach";
             // comboItem64
