@@ -1,0 +1,95 @@
+// The map file (.lst): header, tag index and string-ID table, read through one shared reader.
+using System.Collections.Generic;
+using System.IO;
+using Adjutant.Library.Definitions;
+
+namespace A
+{
+    /// <summary>
+    /// An open map. Layout (little-endian, README "001_A"): int version (DefinitionSet), int address mask,
+    /// int tag count, int tag table offset, int string count, int string table offset; a tag entry is the
+    /// four-character class, int meta offset and the name (int byte count + UTF-8); a string is stored the same way.
+    /// </summary>
+    public class MB
+    {
+        /// <summary>The shared reader, left open for the tag readers.</summary>
+        public TO ek;
+
+        /// <summary>Address mask: a stored pointer less eu is an offset in the file.</summary>
+        public int eu;
+
+        /// <summary>The engine version.</summary>
+        public DefinitionSet eq;
+
+        /// <summary>The engine's plugin folder name.</summary>
+        public string et;
+
+        /// <summary>The tags.</summary>
+        public TagIndex en = new TagIndex();
+
+        /// <summary>The string-ID table.</summary>
+        public StringTable eo = new StringTable();
+
+        public MB(string path)
+        {
+            ek = new TO(File.OpenRead(path), CC.A);
+            eq = (DefinitionSet)ek.ReadInt32();
+            et = eq.ToString();
+            eu = ek.ReadInt32();
+            int tagCount = ek.ReadInt32(), tagTable = ek.ReadInt32();
+            int stringCount = ek.ReadInt32(), stringTable = ek.ReadInt32();
+
+            ek.A((long)tagTable);
+            for (int i = 0; i < tagCount; i++)
+                en.Add(new JB(ek.A(4), ek.ReadInt32(), ek.cnl()));
+
+            ek.A((long)stringTable);
+            for (int i = 0; i < stringCount; i++)
+                eo.Add(ek.cnl());
+        }
+
+        /// <summary>A tag entry.</summary>
+        public class JB
+        {
+            private readonly string ClassCode;
+
+            /// <summary>The tag's path.</summary>
+            public string fk;
+
+            /// <summary>The tag's meta offset in the file.</summary>
+            public int fm;
+
+            public JB(string classCode, int metaOffset, string path)
+            {
+                ClassCode = classCode;
+                fm = metaOffset;
+                fk = path;
+            }
+
+            /// <summary>The four-character class.</summary>
+            public string A()
+            {
+                return ClassCode;
+            }
+        }
+
+        public class TagIndex : List<JB>
+        {
+            /// <summary>The tag with this id (its low 16 bits are the index), or null.</summary>
+            public JB A(int id)
+            {
+                int index = id & 0xFFFF;
+                return id != -1 && index < Count ? this[index] : null;
+            }
+        }
+
+        public class StringTable : List<string>
+        {
+            /// <summary>The string with this id, or "" when there is none.</summary>
+            public string A(int id)
+            {
+                return id >= 0 && id < Count ? this[id] : "";
+            }
+        }
+    }
+}
