@@ -154,13 +154,13 @@ namespace A {
           };
           var realQuat = new RealQuat(LR.A(a), LR.A(a), LR.A(a));
           ZMB.A(vertex.Values,
-            new VertexValue(realQuat, VertexValue.ValueType.RealPoint3D, UQ.A(889)));
+            new VertexValue(realQuat, VertexValue.ValueType.Float32_3, UQ.A(889), 0));
         } else {
           vertex = new Vertex {
             FormatName = UQ.A(17984)
           };
           var realQuat = new RealQuat(GR.A(a), GR.A(a), GR.A(a), GR.A(a));
-          ZMB.A(vertex.Values, new VertexValue(realQuat, VertexValue.ValueType.FixedNormalized, UQ.A(889)));
+          ZMB.A(vertex.Values, new VertexValue(realQuat, VertexValue.ValueType.Int16_N4, UQ.A(889), 0));
         }
 
         xf[index] = vertex;
@@ -260,7 +260,7 @@ namespace A {
           }
 
           ZMB.A(c[index].Values,
-            new VertexValue(realQuat2, VertexValue.ValueType.RectangularPoints, UQ.A(906)));
+            new VertexValue(realQuat2, VertexValue.ValueType.Int16_N2, UQ.A(906), 0));
         }
       }
 
@@ -445,7 +445,7 @@ namespace A {
         var realQuat = RealQuat.G(BR.A(a));
         YFC.A(xi, realQuat);
         ZMB.A(vertex.Values,
-          new VertexValue(realQuat, VertexValue.ValueType.FixedByteNormal, UQ.A(5392)));
+          new VertexValue(realQuat, VertexValue.ValueType.UInt8_4, UQ.A(5392), 0));
       }
     }
   }
@@ -459,7 +459,7 @@ namespace A {
       
       foreach (var vertex in c) {
         var realQuat = RealQuat.H(BR.A(a));
-        ZMB.A(vertex.Values, new VertexValue(realQuat, VertexValue.ValueType.FixedByteNormal, UQ.A(5417)));
+        ZMB.A(vertex.Values, new VertexValue(realQuat, VertexValue.ValueType.UInt8_N4, UQ.A(5417), 0));
       }
     }
   }

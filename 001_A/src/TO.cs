@@ -89,6 +89,11 @@ namespace A
             return b;
         }
 
+        /// <summary>The names the Adjutant files use for A(long), B(long) and A(int).</summary>
+        public void SeekTo(long pos) { A(pos); }
+        public void Skip(long n) { B(n); }
+        public string ReadString(int length) { return A(length); }
+
         public override short ReadInt16() { return BitConverter.ToInt16(Ordered(2), 0); }
         public override ushort ReadUInt16() { return BitConverter.ToUInt16(Ordered(2), 0); }
         public override int ReadInt32() { return BitConverter.ToInt32(Ordered(4), 0); }

@@ -1,3 +1,5 @@
+using Map = A.MB;
+
 namespace Adjutant
 {
     /// <summary>

@@ -2,19 +2,21 @@ using System.IO;
 using System.Windows.Forms;
 
 using Adjutant.Library.Definitions;
+using Map = A.MB;
+using StreamUtil = A.TO;
 
 namespace Adjutant.Tags.Types
 {
     /// <summary>
-    /// Each field is read from a fixed byte offset in the element. Pointers have map.magic
+    /// Each field is read from a fixed byte offset in the element. Pointers have map.MagicOffset
     /// subtracted to turn them into stream offsets.
     /// </summary>
-    public class ScenarioStructureBSPCacheFileTagDataBlock : _Block
+    public class ScenarioStructureBSPCacheFileTagDataBlock : A.NF
     {
         protected ScenarioStructureBSPCacheFileTagDataBlock() { }
         public ScenarioStructureBSPCacheFileTagDataBlock(Map map, int elementAddress)
         {
-            StreamUtil s = map.Stream;
+            StreamUtil s = map.Reader;
 
             s.SeekTo(elementAddress);
             s.SeekTo(elementAddress + 12);
@@ -24,17 +26,17 @@ namespace Adjutant.Tags.Types
             // Count and pointer sit side by side at +40 and +44. Materials are 132 bytes apart, so
             // material 2 starts at offset1 + 264.
             int count1 = s.ReadInt32();
-            int offset1 = s.ReadInt32() - map.magic;
+            int offset1 = s.ReadInt32() - map.MagicOffset;
 
             for (int i = 0; i < count1; i++)
                 Materials.Add(new MaterialsBlock(map, offset1 + i * 132));
         }
 
-        public sealed class MaterialsBlock : _InternalBlock
+        public sealed class MaterialsBlock : A.I.H
         {
             public MaterialsBlock(Map map, int elementAddress)
             {
-                StreamUtil s = map.Stream;
+                StreamUtil s = map.Reader;
 
                 s.SeekTo(elementAddress);
                 s.SeekTo(elementAddress + 12);
@@ -44,24 +46,24 @@ namespace Adjutant.Tags.Types
                 // and are 16 bytes each, one per four floats.
                 s.SeekTo(elementAddress + 16);
                 int count1 = s.ReadInt32();
-                int offset1 = s.ReadInt32() - map.magic;
+                int offset1 = s.ReadInt32() - map.MagicOffset;
 
                 for (int i = 0; i < count1; i++)
                     Bitmaps.Add(new StreamingSections(map, offset1 + i * 24));
 
                 s.SeekTo(elementAddress + 28);
                 int count2 = s.ReadInt32();
-                int offset2 = s.ReadInt32() - map.magic;
+                int offset2 = s.ReadInt32() - map.MagicOffset;
 
                 for (int i = 0; i < count2; i++)
                     Transforms.Add(new ClusterData(map, offset2 + i * 16));
             }
 
-            public sealed class StreamingSections : _HaloTag
+            public sealed class StreamingSections : F
             {
                 public StreamingSections(Map map, int elementAddress)
                 {
-                    StreamUtil s = map.Stream;
+                    StreamUtil s = map.Reader;
 
                     s.SeekTo(elementAddress);
                     // Reads 12 bytes from +12 (4 + 4 + 2 + 2), which ends the 24-byte entry.
@@ -73,11 +75,11 @@ namespace Adjutant.Tags.Types
                 }
             }
 
-            public sealed class ClusterData : St
+            public sealed class ClusterData : G
             {
                 public ClusterData(Map map, int elementAddress)
                 {
-                    StreamUtil s = map.Stream;
+                    StreamUtil s = map.Reader;
 
                     s.SeekTo(elementAddress);
                     X = s.ReadSingle();
