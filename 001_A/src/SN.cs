@@ -30,7 +30,7 @@ namespace A
 
         private void LoadRIFFChunk(TO S)
         {
-            S.Endianness = CC.B;
+            S.acp = CC.B;
 
             if (ER.A(S) != 0x52494658)
             {
@@ -44,7 +44,7 @@ namespace A
         
         private void LoadFMTAndDataChunk(TO S, int R_size)
         {
-            S.Endianness = CC.B;
+            S.acp = CC.B;
 
             // Offsets count from BeginPos, 12 bytes back from the current position. The first
             // chunk header is at 12 and its body at 20.
