@@ -68,23 +68,30 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
-    /// <summary>A combo box that, when owner-drawn, draws each item's text so that it stays readable.</summary>
+    /// <summary>A combo box whose text and items stay readable whatever ForeColor it is given.</summary>
     public class ComboBoxEx : ComboBox
     {
         public eDotNetBarStyle Style { get; set; }
         public Color WatermarkColor { get; set; }
 
+        public override Color ForeColor
+        {
+            get
+            {
+                Color fore = base.ForeColor;
+                if (Math.Abs(fore.GetBrightness() - BackColor.GetBrightness()) >= 0.4f) return fore;
+                return BackColor.GetBrightness() > 0.5f ? Color.Black : Color.White;
+            }
+            set => base.ForeColor = value;
+        }
+
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             e.DrawBackground();
             if (e.Index >= 0)
-            {
-                Color back = e.BackColor;
-                Color fore = Math.Abs(e.ForeColor.GetBrightness() - back.GetBrightness()) >= 0.4f ? e.ForeColor
-                    : back.GetBrightness() > 0.5f ? Color.Black : Color.White;
-                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, fore,
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds,
+                    (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor,
                     TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
-            }
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
         }
