@@ -68,6 +68,9 @@ namespace A
 
             pendingTasks = new List<KeyValuePair<int, string>>();
 
+            // The loads below Invoke on this form, which needs its window handle first.
+            IntPtr handle = Handle;
+
             foreach (string a in args)
             {
                 bool dummy = ThreadPool.QueueUserWorkItem(LoadFile, (object)a);
@@ -704,7 +707,7 @@ namespace A
 
         private void alwaysOnTopToolStripMenuItem_Click(object a, EventArgs b)
         {
-            new QN().A();
+            new QN().GUI_CallBack_OpenCarnellCode();
         }
         
         private void aboutToolStripMenuItem_Click(object a, EventArgs b)
@@ -834,7 +837,7 @@ namespace A
             try
             {
                     WebClient wc = new WebClient();
-                    wc.DownloadFile("http://updates.example/adjutant/latest.zip", (string)a);
+                    wc.DownloadFile(Adjutant.Properties.Settings.Default.UpdateServer + "latest.zip", (string)a);
                     A(rindex);
             }
             catch
@@ -854,8 +857,8 @@ namespace A
             bool verbose = (bool)a;
             int rindex = A("Checking for updates...");
 
-            const string VersionURL = "http://updates.example/adjutant/version.txt";
-            const string ChangelogURL = "http://updates.example/adjutant/changelog.txt";
+            string VersionURL = Adjutant.Properties.Settings.Default.UpdateServer + "version.txt";
+            string ChangelogURL = Adjutant.Properties.Settings.Default.UpdateServer + "changelog.txt";
                                       
             try
             {

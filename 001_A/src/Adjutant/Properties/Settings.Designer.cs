@@ -18,6 +18,15 @@ namespace Adjutant.Properties
             }
         }
 
+        /// <summary>Base address of the update server (version.txt, changelog.txt, latest.zip).</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("http://updates.example/adjutant/")]
+        public string UpdateServer
+        {
+            get { return (string)this["UpdateServer"]; }
+            set { this["UpdateServer"] = value; }
+        }
+
         private static Settings defaultInstance = (Settings) A.ZAC.A(A.ABC.A());
     }
 }

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace A
+{
+    /// <summary>The tab content for one opened file: the map's tags or the package's entries.</summary>
+    public class OG : UserControl
+    {
+        /// <summary>The filter list: when it holds anything, only these classes (or entry types) are listed.</summary>
+        public List<string> qs = new List<string>();
+
+        /// <summary>True once a file is loaded.</summary>
+        public bool qu;
+
+        /// <summary>True while the entries are listed by their path.</summary>
+        public bool AlternateView;
+
+        private GP Settings;
+        private MB Map;
+        private UJ Package;
+        private TreeView Tree;
+
+        public OG(GP settings)
+        {
+            Settings = settings;
+            Tree = new TreeView();
+            Tree.Dock = DockStyle.Fill;
+            Tree.HideSelection = false;
+            Controls.Add(Tree);
+        }
+
+        /// <summary>Opens a map and lists its tags, by class or, with byPath, by their path.</summary>
+        public void A(string path, bool byPath)
+        {
+            Map = new MB(path);
+            qu = true;
+            A(byPath);
+        }
+
+        /// <summary>Opens a package and lists its entries.</summary>
+        public void A(string path)
+        {
+            Package = new UJ(path);
+            qu = true;
+            A(AlternateView);
+        }
+
+        /// <summary>Lists the entries again, by class or, with byPath, by their path.</summary>
+        public void A(bool byPath)
+        {
+            AlternateView = byPath;
+            Tree.BeginUpdate();
+            Tree.Nodes.Clear();
+            if (Map != null)
+                foreach (MB.JB tag in Map.en)
+                    Add(tag.A(), tag.fk, tag);
+            if (Package != null)
+                foreach (UJ.SJ entry in Package.Entries)
+                    Add(entry.vc.ToString(), entry.vb, entry);
+            Tree.EndUpdate();
+        }
+
+        private void Add(string group, string path, object item)
+        {
+            if (qs.Count > 0 && !qs.Contains(group))
+                return;
+            string[] parts = AlternateView ? path.Split('\\') : new string[] { group, path };
+            TreeNodeCollection nodes = Tree.Nodes;
+            for (int i = 0; i < parts.Length - 1; i++)
+                nodes = (nodes[parts[i]] ?? nodes.Add(parts[i], parts[i])).Nodes;
+            nodes.Add(parts[parts.Length - 1]).Tag = item;
+        }
+
+        /// <summary>Closes the file and clears the list.</summary>
+        public void B()
+        {
+            Tree.Nodes.Clear();
+            if (Map != null)
+                Map.ek.Close();
+            if (Package != null)
+                Package.ux.Close();
+            Map = null;
+            Package = null;
+            qu = false;
+        }
+
+        /// <summary>Selects the first entry.</summary>
+        public void C()
+        {
+            List<TreeNode> entries = Entries(Tree.Nodes, new List<TreeNode>());
+            if (entries.Count > 0)
+                Tree.SelectedNode = entries[0];
+        }
+
+        /// <summary>Selects the last entry.</summary>
+        public void D()
+        {
+            List<TreeNode> entries = Entries(Tree.Nodes, new List<TreeNode>());
+            if (entries.Count > 0)
+                Tree.SelectedNode = entries[entries.Count - 1];
+        }
+
+        private static List<TreeNode> Entries(TreeNodeCollection nodes, List<TreeNode> entries)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Tag != null)
+                    entries.Add(node);
+                Entries(node.Nodes, entries);
+            }
+            return entries;
+        }
+    }
+}
