@@ -36,6 +36,18 @@ namespace A
                 return new ScenarioModelVariant(map, tag.fm);
             return new ScenarioStructureBSPCacheFileTagDataBlock(map, tag.fm);
         }
+
+        /// <summary>The sound ids of a sound tag (GG).</summary>
+        public static object cmj(MB map, MB.JB tag)
+        {
+            return new GG(map, tag.fm);
+        }
+
+        /// <summary>A tag's slices of the locale string tables.</summary>
+        public static BF cml(MB map, MB.JB tag)
+        {
+            return new BF(map, tag.fm);
+        }
     }
 }
 

@@ -158,6 +158,22 @@ namespace A.Tests
         }
 
         [Fact]
+        public void StringSlicesAndSoundIds_ReadThroughDF()
+        {
+            var image = new MapImage(12);
+            int strings = image.Tag("unic", "ui\\strings", 96);
+            image.Int(strings + 8, 5, 2);
+            int sound = image.Tag("snd!", "sound\\wind", 8);
+            image.Int(sound, unchecked((int)0xDEADBEEF), 7);
+            MB map = Open(image, "strings");
+
+            BF slices = DF.cml(map, map.en.A(0));
+            Assert.Equal(new[] { 12, 5, 2 }, new[] { slices.B.Count, slices.A[1], slices.B[1] });
+            var ids = (GG)DF.cmj(map, map.en.A(1));
+            Assert.Equal(new[] { 0xDEADBEEF, 7u }, new[] { ids.A, ids.B });
+        }
+
+        [Fact]
         public void SoundHeader_ReadsItsFields()
         {
             var image = new MapImage(7);
