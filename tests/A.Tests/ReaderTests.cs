@@ -91,7 +91,7 @@ namespace A.Tests
 
         // A model of the first layout ("mode" tag, version 0): one section of three vertices and three
         // indices in resource 0, positions scaled into the section's bounds.
-        static MB ModelMap(string name, bool definitions)
+        static MB ModelMap(string name, string formatId)
         {
             var image = new MapImage(0);
             int model = image.Tag("mode", "objects\\box", 900);
@@ -120,8 +120,8 @@ namespace A.Tests
             image.LayoutData = MapImage.BigEndian(new[] { 3, 0, 0, 0, 0, 0, 0 }.Concat(new int[3 + 6 + 3 + 12])
                 .Concat(new[] { 1, 0, 0, 1, 0, 0 }).ToArray());
             image.Layout(0, image.LayoutData.Length, 0, 0, 36);
-            if (definitions)
-                image.Definitions = "<formats><format uq14440=\"12\" uq2182=\"world\">" +
+            if (formatId != null)
+                image.Definitions = "<formats><format uq14440=\"" + formatId + "\" uq2182=\"world\">" +
                     "<value uq4791=\"0\" uq18064=\"0\" uq14440=\"Float32_3\" uq18152=\"position\" uq18163=\"0\" /></format></formats>";
             return Open(image, name);
         }
@@ -135,7 +135,7 @@ namespace A.Tests
         [Fact]
         public void ModelReader_ReadsSectionsWithVerticesAndIndicesFromItsResource()
         {
-            MB map = ModelMap("model", true);
+            MB map = ModelMap("model", "12");
             WI model = DF.cmg(map, map.en.A(0));
             Assert.IsType<RenderModelV1>(model);
             model.A();
@@ -148,13 +148,16 @@ namespace A.Tests
             Assert.Equal(new[] { 20f, 2f, -0.5f }, new[] { middle.X, middle.Y, middle.Z });
         }
 
-        [Fact]
-        public void ModelReader_WithoutVertexDefinitions_Throws()
+        // The section's format 0x12: no definitions at all, or none with that id.
+        [Theory]
+        [InlineData(null, "Geometry mesh resource has no vertex buffers")]
+        [InlineData("13", "uq14449")]
+        public void ModelReader_WithoutTheSectionsVertexFormat_Throws(string formatId, string message)
         {
-            MB map = ModelMap("model-nodefs", false);
+            MB map = ModelMap("model-" + formatId, formatId);
             WI model = DF.cmg(map, map.en.A(0));
             Exception e = Assert.Throws<Exception>(() => model.A());
-            Assert.StartsWith("Geometry mesh resource has no vertex buffers", e.Message);
+            Assert.StartsWith(message, e.Message);
         }
 
         [Fact]
