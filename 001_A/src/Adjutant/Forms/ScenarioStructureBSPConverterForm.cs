@@ -100,7 +100,7 @@ namespace Adjutant.Forms
                 if (shaderTag == null)
                     continue;
 
-                _Block shader = DefinitionsManager.GetShader(m_map, shaderTag);
+                A.I shader = DefinitionsManager.GetShader(m_map, shaderTag);
                 if (m_map.Version == DefinitionSet.Halo2Xbox)
                 {
                     Halo2Shader halo2Shader = shader as Halo2Shader;
@@ -126,9 +126,9 @@ namespace Adjutant.Forms
                 }
                 else
                 {
-                    foreach (_Block._InternalBlock material in shader.Materials)
+                    foreach (A.I.H material in shader.Materials)
                     {
-                        foreach (_Block._InternalBlock._HaloTag bitmap in material.Bitmaps)
+                        foreach (A.I.H.F bitmap in material.Bitmaps)
                         {
                             Map.MapFile bitmapTag = m_map.Index.GetTagByID(bitmap.BitmapTagID);
                             if (bitmapTag == null || extracted.Contains(bitmapTag))
