@@ -48,5 +48,10 @@ namespace A
     internal static class ZDB { public static string A(object value) { return value.ToString(); } }
     internal static class ZRB { public static string A(string format, object a, object b) { return string.Format(format, a, b); } }
     internal static class ELB { public static Exception A(string message) { return new Exception(message); } }
+    internal static class EFB { public static byte[] A(TO r, int count) { return r.ReadBytes(count); } }
+    internal static class CGC { public static void A(List<XM.WM> list, XM.WM item) { list.Add(item); } }
+    internal static class BGC { public static XM.WM A(List<XM.WM> list, int index) { return list[index]; } }
+    internal static class EAB { public static void A(List<int> list, int item) { list.Add(item); } }
+    internal static class UGC { public static void A(List<DN.CN> list, DN.CN item) { list.Add(item); } }
     internal static class RHB { public static Exception A() { return new NotImplementedException(); } }
 }
