@@ -15,11 +15,9 @@ namespace A.Tests
 {
     public class ReaderTests
     {
-        static readonly string Folder = Path.Combine(Path.GetTempPath(), "A.ReaderTests");
-
         static MB Open(MapImage image, string name)
         {
-            return new MB(image.Save(Path.Combine(Folder, name + ".lst")));
+            return new MB(image.Save(Files.Temp(name + ".lst")));
         }
 
         [Fact]
@@ -217,7 +215,7 @@ namespace A.Tests
         }
 
         // A package whose entry holds one record: 16-bit id (big-endian), end offset, then the body.
-        static UJ Package(string name, int recordId)
+        static UJ Package(int recordId)
         {
             var body = new MemoryStream();
             var w = new BinaryWriter(body);
@@ -226,29 +224,14 @@ namespace A.Tests
             foreach (int v in new[] { 1, 2, 3 }) w.Write(v);
             foreach (float v in new[] { -1f, -2f, -3f, 1f, 2f, 3f, 0.5f, 0.25f, 0.125f }) w.Write(v);
             byte[] record = body.ToArray();
-            byte[] title = Encoding.UTF8.GetBytes("scene");
-            int offset = 4 + 12 + 4 + title.Length;
-            BitConverter.GetBytes(offset + record.Length).CopyTo(record, 2);
-
-            string path = Path.Combine(Folder, name + ".exe");
-            Directory.CreateDirectory(Folder);
-            using (var file = new BinaryWriter(File.Create(path)))
-            {
-                file.Write(1);
-                file.Write((int)TagType.Scene);
-                file.Write(offset);
-                file.Write(record.Length);
-                file.Write(title.Length);
-                file.Write(title);
-                file.Write(record);
-            }
-            return new UJ(path);
+            BitConverter.GetBytes(4 + 16 + "scene".Length + record.Length).CopyTo(record, 2);
+            return new UJ(Files.Package(((int)TagType.Scene, "scene", record)));
         }
 
         [Fact]
         public void PackageModelRecord_ReadsIdsBoundsAndOffset()
         {
-            UJ package = Package("package", 8194);
+            UJ package = Package(8194);
             package.ux.A((long)package.Entries[0].A);
 
             var record = new RM(package.ux);
@@ -263,7 +246,7 @@ namespace A.Tests
             MB map = Open(new MapImage(0), "empty");
             Assert.Null(map.en.A(7));
 
-            UJ package = Package("wrong-record", 8450);
+            UJ package = Package(8450);
             package.ux.A((long)package.Entries[0].A);
             Assert.Throws<InvalidOperationException>(() => new RM(package.ux));
         }
