@@ -175,6 +175,75 @@ namespace A.Tests
         }
 
         [Fact]
+        public void NameLists_ReadStateAndSpriteNamesThroughTheStringTable()
+        {
+            var image = new MapImage(9);
+            int meta = image.Tag("sily", "ui\\states", 0x78);
+            image.Int(image.Block(meta + 0x48, 2, 4), 2, 0);
+            image.Int(image.Block(meta + 0x6C, 1, 4), 1);
+            image.String("idle");
+            image.String("open");
+            image.String("closed");
+            MB map = Open(image, "names");
+
+            var lists = new AB(map, map.en.A(0).fm);
+            Assert.Equal(new[] { "closed", "idle", "open" },
+                lists.State.Select(n => n.ToString()).Concat(lists.Sprite.Select(n => n.Name)));
+        }
+
+        [Fact]
+        public void EntryLists_ReadNamedEntriesValuesAndNestedLists()
+        {
+            var image = new MapImage(9);
+            int meta = image.Tag("effe", "fx\\spark", 60);
+            image.Put(image.Block(meta + 12, 1, 264), Encoding.ASCII.GetBytes("spark"));
+            int value = image.Block(meta + 24, 1, 88);
+            image.Int(value, 0);
+            image.Short(value + 4, 6);
+            image.Int(value + 8, 7, 8, 9);
+            image.Short(value + 84, 10);
+            int group = image.Block(meta + 36, 1, 16);
+            image.Int(group, 11);
+            image.Int(image.Block(group + 4, 1, 16) + 4, 12);
+            int link = image.Block(meta + 48, 1, 16);
+            image.Short(link, 13, 14);
+            image.Int(link + 4, 15, 16);
+            image.Short(link + 12, 17, 18);
+            MB map = Open(image, "entries");
+
+            var tag = new BL(map, map.en.A(0).fm);
+            DI.ZH v = tag.qw.Single();
+            DI.CI l = tag.qy.Single();
+            Assert.Equal("spark", tag.A.Single().A);
+            Assert.Equal(new[] { 6, 7, 8, 9, 10, 11, 12 }, new[] { v.A, v.B, v.C, v.D, v.E, tag.qx[0].A, tag.qx[0].qz[0].A });
+            Assert.Equal(new[] { 13, 14, -1, 15, 16, -1, 17, 18 }, new[] { l.A, l.B, l.C, l.D, l.E, l.F, l.G, l.H });
+        }
+
+        [Fact]
+        public void ModelLikeTag_ReadsNameFlagsShadersSectionsAndBounds()
+        {
+            var image = new MapImage(12);
+            int meta = image.Tag("sbsp", "levels\\hall", 252);
+            image.Int(meta, image.String("hall"), 5);
+            image.Int(meta + 28, 3);
+            image.Int(image.Block(meta + 72, 1, 44) + 12, 0x00040001);
+            int section = image.Block(meta + 104, 1, 112);
+            int parts = image.Alloc(8);
+            image.Int(section, 2, image.Ptr(parts), 1, 2, 0x21);
+            image.Int(parts, 6, 9);
+            image.Float(image.Block(meta + 128, 1, 52), -5, 5);
+            image.Int(meta + 248, 42);
+            MB map = Open(image, "modellike");
+
+            var tag = new VK(map, map.en.A(0).fm);
+            OE.FE read = tag.im.Single();
+            Assert.Equal(new object[] { "hall", true, false, true, 3, 0x00040001, 42 },
+                new object[] { tag.id, tag.ie.Values[0], tag.ie.Values[1], tag.ie.Values[2], tag.ii, tag.il.Single().A, tag.B });
+            Assert.Equal(new[] { 1, 2, 0x21, 15 }, new[] { read.jq, read.C, read.F, read.B() });
+            Assert.Equal(new[] { -5f, 5f }, new[] { tag.io.Single().js.ack, tag.io.Single().js.acl });
+        }
+
+        [Fact]
         public void SoundHeader_ReadsItsFields()
         {
             var image = new MapImage(7);
