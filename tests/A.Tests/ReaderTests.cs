@@ -243,6 +243,32 @@ namespace A.Tests
             Assert.Equal(new[] { -5f, 5f }, new[] { tag.io.Single().js.ack, tag.io.Single().js.acl });
         }
 
+        // The last layout (version 12): every bounds entry is read, and node transforms come from the
+        // resource named at +1364, at the part offset ten from the end of its layout.
+        [Fact]
+        public void LastModelLayout_ReadsAllBoundsAndNodeTransformsFromTheResource()
+        {
+            var image = new MapImage(12);
+            int meta = image.Tag("mode", "objects\\crate", 1292);
+            int bounds = image.Block(meta + 340, 2, 140);
+            image.Short(bounds + 140 + 64, 4);
+            image.Int(image.Block(meta + 640, 1, 4), image.String("root"));
+            image.Int(meta + 1364, 0);
+            var node = new MemoryStream();
+            node.Write(new byte[8], 0, 8);
+            foreach (float f in new[] { 0.5f, 1, 0, 0, 0, 1, 0, 0, 0, 1, 7, 8, 9 }) node.Write(Big(BitConverter.GetBytes(f)), 0, 4);
+            node.Write(new byte[] { 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 3 }, 0, 12);
+            image.Resource(node.ToArray());
+            image.Layout(0, 0, 8, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+            MB map = Open(image, "lastmodel");
+
+            WI model = DF.cmg(map, map.en.A(0));
+            Assert.IsType<UK>(model);
+            WI.VI root = model.to.Single();
+            Assert.Equal(new[] { 2, 4 }, new[] { model.tn.Count, model.tn[1].ua });
+            Assert.Equal(new object[] { "root", 0.5f, 7f, 9f, 3 }, new object[] { root.ud, root.A, root.ub.J, root.ub.L, root.uc });
+        }
+
         [Fact]
         public void SoundHeader_ReadsItsFields()
         {
