@@ -269,6 +269,28 @@ namespace A.Tests
             Assert.Equal(new object[] { "root", 0.5f, 7f, 9f, 3 }, new object[] { root.ud, root.A, root.ub.J, root.ub.L, root.uc });
         }
 
+        // One vertex of four values, read as resources are (big-endian): signed bytes, a signed
+        // 10:10:10:2 pack, an unsigned 11:11:10 pack and two halves.
+        [Fact]
+        public void Vertex_DecodesPackedSignedAndHalfValues()
+        {
+            var data = new MemoryStream();
+            data.Write(new byte[] { 0x7F, 0x81, 0, 0x40 }, 0, 4);
+            foreach (uint packed in new[] { 511u | 513u << 10 | 1u << 30, 2047u | 1023u << 22 })
+                data.Write(Big(BitConverter.GetBytes(packed)), 0, 4);
+            data.Write(new byte[] { 0x3C, 0, 0xC0, 0 }, 0, 4);
+            data.Position = 0;
+            var format = new System.Xml.XmlDocument();
+            format.LoadXml("<format uq14440=\"1\" uq2182=\"packed\">" + string.Concat(
+                new[] { "Int8_N4", "DecN4", "UHenDN3", "Float16_2" }.Select((type, i) =>
+                    "<value uq4791=\"" + (4 * i).ToString("X") + "\" uq18064=\"0\" uq14440=\"" + type + "\" uq18152=\"v" + i + "\" uq18163=\"0\" />")) + "</format>");
+
+            var vertex = new Vertex(new TO(data, CC.B), format.DocumentElement);
+            Assert.Equal(new[] { 1f, -1f, 0f, 64 / 127f, 1f, -1f, 0f, 1f, 1f, 0f, 1f, 1f, -2f },
+                vertex.Values.SelectMany(v => new[] { v.Data.X, v.Data.Y, v.Data.Z, v.Data.W }).Take(11)
+                    .Concat(new[] { vertex["v3"].Data.X, vertex["v3"].Data.Y }));
+        }
+
         [Fact]
         public void SoundHeader_ReadsItsFields()
         {

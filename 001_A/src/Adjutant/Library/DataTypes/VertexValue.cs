@@ -66,7 +66,7 @@ namespace Adjutant.Library.DataTypes
                 case ValueType.Float32_4: Data = new RealQuat(LR.A(s), LR.A(s), LR.A(s), LR.A(s)); break;
                 // Dividing by 127 maps 127 to 1.0. The unsigned cases below divide by 255, so 255
                 // maps to 1.0.
-                case ValueType.Int8_N4: Data = new RealQuat(HR.A(s) / 127f, HR.A(s) / 127f, HR.A(s) / 127f, HR.A(s) / 127f); break;
+                case ValueType.Int8_N4: Data = new RealQuat((sbyte)HR.A(s) / 127f, (sbyte)HR.A(s) / 127f, (sbyte)HR.A(s) / 127f, (sbyte)HR.A(s) / 127f); break;
                 case ValueType.UInt8_2: Data = new RealQuat(HR.A(s), HR.A(s), 0, 0); break;
                 case ValueType.UInt8_3: Data = new RealQuat(HR.A(s), HR.A(s), HR.A(s), 0); break;
                 case ValueType.UInt8_4: Data = RealQuat.G(BR.A(s)); break;
