@@ -71,7 +71,7 @@ namespace Adjutant.Forms
 
         public override void Reload(int address)
         {
-            StreamUtil stream = m_map.Stream;
+            StreamUtil stream = m_map.Reader;
 
             int offset;
             try

@@ -76,7 +76,7 @@ namespace Adjutant.Forms
         /// </summary>
         public override void Reload(int address)
         {
-            StreamUtil stream = m_map.Stream;
+            StreamUtil stream = m_map.Reader;
 
             int offset;
             try
