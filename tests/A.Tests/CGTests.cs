@@ -17,6 +17,7 @@ namespace A.Tests
         public void MapFromTheCommandLineOpensInATabListingItsTagsByClass()
         {
             string map = Files.Map(12, Tags, "default");
+            System.IO.File.Copy(map, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "map.lst"), true);
             Ui.Run(() =>
             {
                 CG cg = new CG(new[] { map });
@@ -55,6 +56,7 @@ namespace A.Tests
         public void PackageOpensAndListsItsEntries()
         {
             string package = Files.Package((2, "strings\\english", new byte[] { 104, 105 }), (5, "models\\crate", new byte[8]));
+            System.IO.File.Copy(package, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "package.exe"), true);
             Ui.Run(() =>
             {
                 CG cg = new CG(new[] { package });

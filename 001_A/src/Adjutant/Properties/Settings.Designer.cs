@@ -19,7 +19,7 @@ namespace Adjutant.Properties
         }
 
         /// <summary>Base address of the update server (version.txt, changelog.txt, latest.zip).</summary>
-        [UserScopedSetting]
+        [ApplicationScopedSetting]
         [DefaultSettingValue("http://updates.example/adjutant/")]
         public string UpdateServer
         {
