@@ -17,8 +17,8 @@ namespace A.Tests
                     first.md.ado = "/maps";
                     first.md.D = "bitm mode";
                     Ui.Item(first, "View", "Previous").PerformClick();
-                    first.C();
-                    first.Dispose();
+                    first.Show();
+                    first.Close();
 
                     CG second = new CG(new string[0]);
                     Assert.Equal("/maps", second.md.ado);
