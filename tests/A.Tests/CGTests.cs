@@ -53,6 +53,23 @@ namespace A.Tests
         }
 
         [Fact]
+        public void NewPlaylistListsOnlyTheFilteredClassesAndSavePlaylistClosesTheTab()
+        {
+            string map = Files.Map(12, Tags);
+            Ui.Run(() =>
+            {
+                CG cg = new CG(new[] { map });
+                Ui.Until(() => Ui.Tabs(cg).TabCount == 1 && Ui.Status(cg) == "Ready");
+                cg.md.D = "mode";
+                Ui.Item(cg, "&File", "New playlist").PerformClick();
+                Assert.Equal(new[] { "mode" }, Ui.Tree(cg).Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Ui.Item(cg, "&File", "Save playlist").PerformClick();
+                Assert.Equal(0, Ui.Tabs(cg).TabCount);
+                cg.Dispose();
+            });
+        }
+
+        [Fact]
         public void PackageOpensAndListsItsEntries()
         {
             string package = Files.Package((2, "strings\\english", new byte[] { 104, 105 }), (5, "models\\crate", new byte[8]));
