@@ -17,6 +17,7 @@ namespace A.Tests
         public void MapFromTheCommandLineOpensInATabListingItsTagsByClass()
         {
             string map = Files.Map(12, Tags, "default");
+            System.IO.File.Copy(map, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "map.lst"), true);
             Ui.Run(() =>
             {
                 CG cg = new CG(new[] { map });
@@ -52,9 +53,27 @@ namespace A.Tests
         }
 
         [Fact]
+        public void NewPlaylistListsOnlyTheFilteredClassesAndSavePlaylistClosesTheTab()
+        {
+            string map = Files.Map(12, Tags);
+            Ui.Run(() =>
+            {
+                CG cg = new CG(new[] { map });
+                Ui.Until(() => Ui.Tabs(cg).TabCount == 1 && Ui.Status(cg) == "Ready");
+                cg.md.D = "mode";
+                Ui.Item(cg, "&File", "New playlist").PerformClick();
+                Assert.Equal(new[] { "mode" }, Ui.Tree(cg).Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Ui.Item(cg, "&File", "Save playlist").PerformClick();
+                Assert.Equal(0, Ui.Tabs(cg).TabCount);
+                cg.Dispose();
+            });
+        }
+
+        [Fact]
         public void PackageOpensAndListsItsEntries()
         {
             string package = Files.Package((2, "strings\\english", new byte[] { 104, 105 }), (5, "models\\crate", new byte[8]));
+            System.IO.File.Copy(package, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "package.exe"), true);
             Ui.Run(() =>
             {
                 CG cg = new CG(new[] { package });
