@@ -88,6 +88,30 @@ namespace A.Tests
         }
 
         [Fact]
+        public void AboutShowsTheVersion()
+        {
+            Ui.Run(() =>
+            {
+                CG cg = new CG(new string[0]);
+                string about = null;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    NG shown = Application.OpenForms.OfType<NG>().FirstOrDefault();
+                    if (shown == null)
+                        return;
+                    about = string.Join("|", shown.Controls.Cast<Control>().Select(c => c.Text));
+                    shown.Close();
+                };
+                timer.Start();
+                Ui.Item(cg, "Support", "About").PerformClick();
+                timer.Stop();
+                Assert.Equal("YSFJukeBox " + cg.MainMenuStrip.Items.Cast<ToolStripItem>().Last().Text + "|OK", about);
+                cg.Dispose();
+            });
+        }
+
+        [Fact]
         public void FileThatIsNoMapNorPackageIsRefused()
         {
             string other = Files.Temp("notes.txt");
