@@ -3,6 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using System.IO;
+using HD = Adjutant.Controls.DependencyWindow;
+using GF = Adjutant.Forms.BitmaskValueControl;
+using FF = Adjutant.Forms.EnumValueControl;
 
 namespace A
 {
@@ -33,13 +36,11 @@ namespace A
             ignoreCheckChange = true;
             showInvisiblesCheckBox.Checked = showInvisibles = showAll;
             ignoreCheckChange = false;
-            // The tag's text loses its angle brackets and then its first four characters, so
-            // "<abcd.efgh>" becomes ".efgh". If fewer than four characters remain, Substring
-            // throws here, outside the try block.
-            string tagFolder = currentTag.A().Replace("<", "").Replace(">", "").Substring(4);
+            // The tag's class, without angle brackets, names its folder.
+            string tagFolder = currentTag.A().Replace("<", "").Replace(">", "");
             // The path is folder\et\tag\settings.xml. Both notices show it without the folder
             // prefix.
-            string settingsPath = dataFolder + "\\" + currentMap.et + "\\" + tagFolder + "\\settings.xml";
+            string settingsPath = Path.Combine(dataFolder, currentMap.et, tagFolder, "settings.xml");
             if (File.Exists(settingsPath))
             {
                 try

@@ -12,7 +12,8 @@ namespace A
     /// four-character class, int meta offset and the name (int byte count + UTF-8); a string is stored the same way.
     /// Then int resource count, int resource table offset (entry: int offset, int size), int layout count, int layout
     /// table offset (entry: int C, int D, int part count, an int per part), int layout data size, int layout data
-    /// offset, int vertex-format definitions offset (XML as a string; 0 for none).
+    /// offset, int vertex-format definitions offset (XML as a string; 0 for none). Then int locale table count,
+    /// int locale tables offset (each table: int string count, then the strings).
     /// </summary>
     public class MB
     {
@@ -38,6 +39,9 @@ namespace A
         /// <summary>The string-ID table.</summary>
         public StringTable eo = new StringTable();
 
+        /// <summary>The locale string tables, one per category (TN).</summary>
+        public List<List<string>> ep = new List<List<string>>();
+
         /// <summary>The resource layouts.</summary>
         public BD ev = new BD();
 
@@ -57,6 +61,7 @@ namespace A
             int resourceCount = ek.ReadInt32(), resourceTable = ek.ReadInt32();
             int layoutCount = ek.ReadInt32(), layoutTable = ek.ReadInt32();
             int layoutSize = ek.ReadInt32(), layoutData = ek.ReadInt32(), definitions = ek.ReadInt32();
+            int localeCount = ek.ReadInt32(), localeTables = ek.ReadInt32();
 
             ek.A((long)tagTable);
             for (int i = 0; i < tagCount; i++)
@@ -80,6 +85,15 @@ namespace A
             }
             ek.A((long)layoutData);
             ev.gy = ek.ReadBytes(layoutSize);
+
+            ek.A((long)localeTables);
+            for (int i = 0; i < localeCount; i++)
+            {
+                List<string> table = new List<string>();
+                for (int n = ek.ReadInt32(); n > 0; n--)
+                    table.Add(ek.cnl());
+                ep.Add(table);
+            }
 
             if (definitions != 0)
             {
@@ -114,6 +128,9 @@ namespace A
 
             /// <summary>The tag's meta offset in the file.</summary>
             public int fm;
+
+            /// <summary>The tag's own pointer mask (DependencyWindow); 0, as the layout stores none, so eu applies.</summary>
+            public int Magic;
 
             public JB(string classCode, int metaOffset, string path)
             {

@@ -2,6 +2,18 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
+using TagBlockWindow = A.CB;
+using TagField = A.FI;
+using Map = A.MB;
+using CommentWindow = A.DB;
+using TagRefWindow = A.YO;
+using StringWindow = A.JG;
+using BitmaskWindow = Adjutant.Forms.BitmaskValueControl;
+using ValueWindow = A.IG;
+using EnumWindow = Adjutant.Forms.EnumValueControl;
+using MultiValueWindow = A.ID;
+using LayoutChangedHandler = A.BN;
+using TagClickedHandler = A.XO;
 
 namespace Adjutant.Controls
 {
@@ -23,12 +35,16 @@ namespace Adjutant.Controls
         /// is being set in code.
         /// </summary>
         bool setting, populated, listviewupdating;
-        Map.TagItem tagItem;
+        Map.JB tagItem;
 
         public event LayoutChangedHandler LayoutChanged;
         public event TagClickedHandler TagClicked;
 
-        public DependencyWindow(TagField f, Map m, Map.TagItem t, bool b)
+        /// <summary>HL's names for adding handlers to TagClicked and LayoutChanged (HL knows this window as HD).</summary>
+        public void B(TagClickedHandler handler) { TagClicked += handler; }
+        public void B(LayoutChangedHandler handler) { LayoutChanged += handler; }
+
+        public DependencyWindow(TagField f, Map m, Map.JB t, bool b)
         {
             InitializeComponent();
             field = f;
@@ -116,7 +132,7 @@ namespace Adjutant.Controls
             this.ResumeLayout(false);
         }
 
-        public override void Populate(int baseAddress)
+        public override void A(int baseAddress)
         {
             var reader = map.Reader;
             int fieldOffset;
@@ -220,11 +236,11 @@ namespace Adjutant.Controls
                         switch (type)
                         {
                             case "stringid":
-                                text = map.Strings.GetString(reader.ReadInt32());
+                                text = map.eo.A(reader.ReadInt32());
                                 break;
                             case "tagref":
                                 reader.Skip(12);
-                                text = map.Tags.GetItem(reader.ReadInt32()).Path;
+                                text = map.en.A(reader.ReadInt32()).fk;
                                 // With no backslash, LastIndexOf returns -1 and the whole path is
                                 // kept.
                                 text = text.Substring(text.LastIndexOf('\\') + 1);
@@ -267,11 +283,11 @@ namespace Adjutant.Controls
                 catch { continue; }
 
                 // Hidden fields are shown only when setting is true.
-                if (!child.Visible && !setting)
+                if (!child.rw && !setting)
                     continue;
 
                 TagBlockWindow control;
-                switch (child.Type)
+                switch (child.rv)
                 {
                     case TagField.ValueType.Comment:
                         control = new CommentWindow(child, map);
@@ -329,7 +345,7 @@ namespace Adjutant.Controls
                 }
 
                 // Populating before placement lets y use the control's final height.
-                control.Populate(address);
+                control.A(address);
 
                 // Nested blocks and comments get 5 pixels above and below. Child_LayoutChanged
                 // repeats this spacing.
@@ -352,7 +368,7 @@ namespace Adjutant.Controls
         {
             // Each child keeps its own field offset and adds it to the selected entry's start.
             foreach (TagBlockWindow control in FieldPanel.Controls)
-                control.Populate(address + index * offset);
+                control.A(address + index * offset);
         }
 
         private void IndexList_SelectedIndexChanged(object sender, EventArgs e)

@@ -5,7 +5,11 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Adjutant.Library.Definitions;
-using Adjutant.Utilities;
+using StreamUtil = A.TO;
+using MetaValueControl = A.CB;
+using MetaValue = A.FI;
+using Map = A.MB;
+using Bitmask = A.NO;
 
 namespace Adjutant.Forms
 {
@@ -69,9 +73,9 @@ namespace Adjutant.Forms
             this.PerformLayout();
         }
 
-        public override void Reload(int address)
+        public override void A(int address)
         {
-            StreamUtil stream = m_map.Stream;
+            StreamUtil stream = m_map.Reader;
 
             int offset;
             try
@@ -85,7 +89,7 @@ namespace Adjutant.Forms
             stream.SeekTo(address + offset);
 
             Bitmask bitmask;
-            switch (m_value.Type)
+            switch (m_value.rv)
             {
                 case MetaValue.ValueType.Bitmask8:
                     bitmask = new Bitmask(stream.ReadByte());
@@ -97,7 +101,7 @@ namespace Adjutant.Forms
                     bitmask = new Bitmask(stream.ReadInt32());
                     break;
                 default:
-                    throw new Exception("Value type " + m_value.Type.ToString() + " is not a bitmask type.");
+                    throw new Exception("Value type " + m_value.rv.ToString() + " is not a bitmask type.");
             }
 
             // After the first load, only the check states are refreshed. Item names and count stay

@@ -5,7 +5,10 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Adjutant.Library.Definitions;
-using Adjutant.Utilities;
+using StreamUtil = A.TO;
+using MetaValueControl = A.CB;
+using MetaValue = A.FI;
+using Map = A.MB;
 
 namespace Adjutant.Forms
 {
@@ -74,9 +77,9 @@ namespace Adjutant.Forms
         /// The offset is read as decimal first and falls back to hex only if that fails. So "1C"
         /// becomes 28, but "10" stays 10, not 16.
         /// </summary>
-        public override void Reload(int address)
+        public override void A(int address)
         {
-            StreamUtil stream = m_map.Stream;
+            StreamUtil stream = m_map.Reader;
 
             int offset;
             try
@@ -89,7 +92,7 @@ namespace Adjutant.Forms
             }
             stream.SeekTo(address + offset);
 
-            switch (m_value.Type)
+            switch (m_value.rv)
             {
                 case MetaValue.ValueType.Enum8:
                     m_currentValue = stream.ReadByte();
@@ -101,7 +104,7 @@ namespace Adjutant.Forms
                     m_currentValue = stream.ReadInt32();
                     break;
                 default:
-                    throw new Exception("Value type " + m_value.Type.ToString() + " is not an enum type.");
+                    throw new Exception("Value type " + m_value.rv.ToString() + " is not an enum type.");
             }
 
             // Dictionary.Add throws if two options share a value.

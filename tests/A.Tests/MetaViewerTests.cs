@@ -1,0 +1,193 @@
+// HL, its editors and the plugin folder, as YN calls HL: A(map, tag, showInvisibles, pluginFolder).
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using A;
+using Xunit;
+
+namespace A.Tests
+{
+    /// <summary>Writes a map in MB's layout (README, "## 001_A"): data starts at 64, so a tag's meta offset is 64 plus its place in data.</summary>
+    internal static class TestMap
+    {
+        public const int Data = 64;
+
+        public static string Write(int version, byte[] data, (string cls, int fm, string name)[] tags, string[] strings = null, string[][] locales = null)
+        {
+            var s = new MemoryStream();
+            var w = new BinaryWriter(s);
+            w.Write(new byte[Data]);
+            w.Write(data);
+            int tagTable = (int)s.Position;
+            foreach (var t in tags) { w.Write(Encoding.ASCII.GetBytes(t.cls)); w.Write(t.fm); Str(w, t.name); }
+            int stringTable = (int)s.Position;
+            foreach (string x in strings ?? new string[0]) Str(w, x);
+            int localeTables = (int)s.Position;
+            foreach (string[] table in locales ?? new string[0][]) { w.Write(table.Length); foreach (string x in table) Str(w, x); }
+            s.Position = 0;
+            foreach (int v in new[] { version, 0, tags.Length, tagTable, (strings ?? new string[0]).Length, stringTable,
+                                      0, 0, 0, 0, 0, 0, 0, (locales ?? new string[0][]).Length, localeTables })
+                w.Write(v);
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".lst");
+            File.WriteAllBytes(path, s.ToArray());
+            return path;
+        }
+
+        static void Str(BinaryWriter w, string x) { byte[] b = Encoding.UTF8.GetBytes(x); w.Write(b.Length); w.Write(b); }
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+    }
+
+    public class MetaViewerTests
+    {
+        // Tag 0 ("weap"): int 7, float 2.5 (hidden), string-ID 1, enum16 2, bitmask8 0b101, point (1,2,3),
+        // a reference to tag 1, and a block of two entries (at data+64) each holding a short and a reference.
+        static string Map()
+        {
+            var s = new MemoryStream();
+            var w = new BinaryWriter(s);
+            w.Write(7); w.Write(2.5f); w.Write(1); w.Write((short)2); w.Write((byte)5); w.Write((byte)0);
+            w.Write(1f); w.Write(2f); w.Write(3f);
+            w.Write(new byte[12]); w.Write(1);
+            w.Write(2); w.Write(TestMap.Data + 64);
+            s.Position = 64;
+            w.Write((short)11); w.Write((short)0); w.Write(new byte[12]); w.Write(1);
+            w.Write((short)22); w.Write((short)0); w.Write(new byte[12]); w.Write(0);
+            // Tag 1 ("bipd") at data+128: int 99.
+            s.Position = 128;
+            w.Write(99);
+            return TestMap.Write(0, s.ToArray(), new[] { ("weap", TestMap.Data, "objects\\gun"), ("bipd", TestMap.Data + 128, "objects\\man") },
+                                 new[] { "zero", "one" });
+        }
+
+        static string Plugins()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "Halo2Xbox", "weap"));
+            Directory.CreateDirectory(Path.Combine(folder, "Halo2Xbox", "bipd"));
+            File.WriteAllText(Path.Combine(folder, "Halo2Xbox", "weap", "settings.xml"), @"<plugin>
+  <Comment Name=""Weapon"">A test tag.</Comment>
+  <Int32 Name=""Rounds"" Offset=""0"" />
+  <Float32 Name=""Hidden"" Offset=""4"" Visible=""false"" />
+  <Sparkle Name=""Unknown type"" Offset=""0"" />
+  <StringID Name=""Label"" Offset=""8"" />
+  <Enum16 name=""Mode"" offset=""12""><option value=""2"" name=""Burst"" /></Enum16>
+  <Bitmask8 name=""Flags"" offset=""14"" count=""3""><option value=""0"" name=""Loud"" /></Bitmask8>
+  <RealPoint3D Name=""Muzzle"" Offset=""16"" />
+  <TagRef Name=""Holder"" Offset=""28"" />
+  <Struct Name=""Parts"" Offset=""44"" BlockOffset=""20"">
+    <Int16 Name=""Size"" Offset=""0"" />
+    <TagRef Name=""Owner"" Offset=""4"" />
+  </Struct>
+</plugin>");
+            File.WriteAllText(Path.Combine(folder, "Halo2Xbox", "bipd", "settings.xml"), @"<plugin><Int32 Name=""Health"" Offset=""0"" /></plugin>");
+            return folder;
+        }
+
+        static Control[] Fields(HL viewer) { return TestMap.Field<Panel>(viewer, "fieldPanel").Controls.Cast<Control>().ToArray(); }
+
+        static string Texts(Control c) { return string.Join("|", c.Controls.Cast<Control>().Select(x => x is ComboBox b ? string.Join(",", b.Items.Cast<object>()) : x.Text)); }
+
+        static void Click(LinkLabel link)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        [Fact]
+        public void ListsTheFieldsWithTheirValuesAndRebuildsOnShowInvisibles()
+        {
+            var map = new MB(Map());
+            var viewer = new HL();
+            viewer.A(map, map.en[0], false, Plugins());
+
+            Control[] fields = Fields(viewer);
+            Assert.Equal(8, fields.Length); // the hidden float and the unknown type are left out
+            Assert.Contains("Weapon", Texts(fields[0]));
+            Assert.Equal("Rounds|7", Texts(fields[1]));
+            Assert.Equal("Label|one", Texts(fields[2]));
+            Assert.Equal("Burst|Mode", Texts(fields[3]));
+            var flags = fields[4].Controls.OfType<CheckedListBox>().Single();
+            Assert.Equal(new[] { "Loud", "Bit 01", "Bit 02" }, flags.Items.Cast<string>());
+            Assert.Equal(new[] { 0, 2 }, flags.CheckedIndices.Cast<int>());
+            Assert.Equal("Muzzle|1|2|3", Texts(fields[5]));
+            Assert.Equal("Holder|objects\\man.bipd", Texts(fields[6]));
+            Assert.Equal("Size|11", Texts(fields[7].Controls[0].Controls[0]));
+            Assert.True(fields.Skip(1).Zip(fields, (b, a) => b.Top >= a.Bottom).All(x => x));
+
+            TestMap.Field<CheckBox>(viewer, "showInvisiblesCheckBox").Checked = true;
+            fields = Fields(viewer);
+            Assert.Equal(9, fields.Length);
+            Assert.Equal("Hidden|2.5", Texts(fields[2]));
+        }
+
+        [Fact]
+        public void ATagReferenceOpensItsTagAndABlockEntryShowsItsValues()
+        {
+            var map = new MB(Map());
+            var viewer = new HL();
+            string plugins = Plugins();
+            viewer.A(map, map.en[0], false, plugins);
+            var block = Fields(viewer)[7];
+            var entries = block.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<ComboBox>()).Single();
+            Assert.Equal(2, entries.Items.Count);
+            entries.SelectedIndex = 1;
+            var rows = block.Controls[0].Controls;
+            Assert.Equal("Size|22", Texts(rows[0]));
+            Assert.Equal("Owner|objects\\gun.weap", Texts(rows[1]));
+
+            Click(rows[1].Controls.OfType<LinkLabel>().Single()); // the block's reference to tag 0 reloads tag 0
+            Assert.Equal(8, Fields(viewer).Length);
+            Click(Fields(viewer)[6].Controls.OfType<LinkLabel>().Single()); // the reference to tag 1
+            Assert.Equal("Health|99", Texts(Fields(viewer).Single()));
+        }
+
+        [Fact]
+        public void AMissingOrBrokenPluginFileShowsANotice()
+        {
+            var map = new MB(Map());
+            var viewer = new HL();
+            string plugins = Plugins();
+            Directory.Delete(Path.Combine(plugins, "Halo2Xbox", "bipd"), true);
+            viewer.A(map, map.en[1], false, plugins);
+            Assert.StartsWith("Could not find file.", Texts(Fields(viewer).Single()));
+
+            Directory.CreateDirectory(Path.Combine(plugins, "Halo2Xbox", "bipd"));
+            File.WriteAllText(Path.Combine(plugins, "Halo2Xbox", "bipd", "settings.xml"), "<plugin><Int32");
+            viewer.A(map, map.en[1], false, plugins);
+            Assert.StartsWith("Invalid XML file.", Texts(Fields(viewer).Single()));
+        }
+
+        [Fact]
+        public void TheShippedShaderPluginShowsWhatTheShaderReaderReads()
+        {
+            var s = new MemoryStream();
+            var w = new BinaryWriter(s);
+            int D = TestMap.Data;
+            s.Position = 12; w.Write(5);
+            s.Position = 56; w.Write(1); w.Write(D + 100);
+            s.Position = 100 + 12; w.Write(1); w.Write(1); w.Write(D + 300);
+            s.Position = 100 + 28; w.Write(1); w.Write(D + 340);
+            s.Position = 300 + 12; w.Write(1); w.Write(3); w.Write((short)4); w.Write((short)0);
+            s.Position = 340; w.Write(0.5f); w.Write(1f); w.Write(2f); w.Write(4f);
+            var map = new MB(TestMap.Write(0, s.ToArray(), new[] { ("shad", D, "shaders\\wall"), ("bitm", D + 400, "bitmaps\\wall") }));
+            var viewer = new HL();
+            viewer.A(map, map.en[0], false, Path.Combine(Path.GetDirectoryName(new Uri(typeof(HL).Assembly.CodeBase).LocalPath), "Plugins"));
+
+            I shader = DF.cmi(map, map.en[0]);
+            Control[] fields = Fields(viewer);
+            Assert.Equal("Tag ID|" + shader.A, Texts(fields[0]));
+            var material = fields[1].Controls[0].Controls;
+            var bitmap = material[1].Controls[0].Controls;
+            Assert.Equal("Bitmap|" + map.en.A(shader.ad[0].ai[0].A).fk + ".bitm", Texts(bitmap[0]));
+            Assert.Equal("Unknown 1|3", Texts(bitmap[1]));
+            Assert.Equal("Transform|0.5|1|2|4", Texts(material[2].Controls[0].Controls[0]));
+        }
+    }
+}
