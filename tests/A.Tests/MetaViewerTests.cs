@@ -10,60 +10,31 @@ using Xunit;
 
 namespace A.Tests
 {
-    /// <summary>Writes a map in MB's layout (README, "## 001_A"): data starts at 64, so a tag's meta offset is 64 plus its place in data.</summary>
-    internal static class TestMap
+    internal static class Reflect
     {
-        public const int Data = 64;
-
-        public static string Write(int version, byte[] data, (string cls, int fm, string name)[] tags, string[] strings = null, string[][] locales = null)
-        {
-            var s = new MemoryStream();
-            var w = new BinaryWriter(s);
-            w.Write(new byte[Data]);
-            w.Write(data);
-            int tagTable = (int)s.Position;
-            foreach (var t in tags) { w.Write(Encoding.ASCII.GetBytes(t.cls)); w.Write(t.fm); Str(w, t.name); }
-            int stringTable = (int)s.Position;
-            foreach (string x in strings ?? new string[0]) Str(w, x);
-            int localeTables = (int)s.Position;
-            foreach (string[] table in locales ?? new string[0][]) { w.Write(table.Length); foreach (string x in table) Str(w, x); }
-            s.Position = 0;
-            foreach (int v in new[] { version, 0, tags.Length, tagTable, (strings ?? new string[0]).Length, stringTable,
-                                      0, 0, 0, 0, 0, 0, 0, (locales ?? new string[0][]).Length, localeTables })
-                w.Write(v);
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".lst");
-            File.WriteAllBytes(path, s.ToArray());
-            return path;
-        }
-
-        static void Str(BinaryWriter w, string x) { byte[] b = Encoding.UTF8.GetBytes(x); w.Write(b.Length); w.Write(b); }
-
         public static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
+
+        public static string Temp(string extension) { return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension); }
     }
 
     public class MetaViewerTests
     {
         // Tag 0 ("weap"): int 7, float 2.5 (hidden), string-ID 1, enum16 2, bitmask8 0b101, point (1,2,3),
-        // a reference to tag 1, and a block of two entries (at data+64) each holding a short and a reference.
-        static string Map()
+        // a reference to tag 1, and a block of two entries each holding a short and a reference; tag 1 ("bipd"): int 99.
+        static MB Map()
         {
-            var s = new MemoryStream();
-            var w = new BinaryWriter(s);
-            w.Write(7); w.Write(2.5f); w.Write(1); w.Write((short)2); w.Write((byte)5); w.Write((byte)0);
-            w.Write(1f); w.Write(2f); w.Write(3f);
-            w.Write(new byte[12]); w.Write(1);
-            w.Write(2); w.Write(TestMap.Data + 64);
-            s.Position = 64;
-            w.Write((short)11); w.Write((short)0); w.Write(new byte[12]); w.Write(1);
-            w.Write((short)22); w.Write((short)0); w.Write(new byte[12]); w.Write(0);
-            // Tag 1 ("bipd") at data+128: int 99.
-            s.Position = 128;
-            w.Write(99);
-            return TestMap.Write(0, s.ToArray(), new[] { ("weap", TestMap.Data, "objects\\gun"), ("bipd", TestMap.Data + 128, "objects\\man") },
-                                 new[] { "zero", "one" });
+            var m = new MapImage(0);
+            int gun = m.Tag("weap", "objects\\gun", 52), man = m.Tag("bipd", "objects\\man", 4);
+            m.String("zero"); m.String("one");
+            m.Int(gun, 7); m.Float(gun + 4, 2.5f); m.Int(gun + 8, 1); m.Short(gun + 12, 2); m.Put(gun + 14, new byte[] { 5 });
+            m.Float(gun + 16, 1, 2, 3); m.Int(gun + 40, 1);
+            int parts = m.Block(gun + 44, 2, 20);
+            m.Short(parts, 11); m.Int(parts + 16, 1); m.Short(parts + 20, 22); m.Int(parts + 36, 0);
+            m.Int(man, 99);
+            return new MB(m.Save(Reflect.Temp(".lst")));
         }
 
         static string Plugins()
@@ -90,7 +61,7 @@ namespace A.Tests
             return folder;
         }
 
-        static Control[] Fields(HL viewer) { return TestMap.Field<Panel>(viewer, "fieldPanel").Controls.Cast<Control>().ToArray(); }
+        static Control[] Fields(HL viewer) { return Reflect.Field<Panel>(viewer, "fieldPanel").Controls.Cast<Control>().ToArray(); }
 
         static string Texts(Control c) { return string.Join("|", c.Controls.Cast<Control>().Select(x => x is ComboBox b ? string.Join(",", b.Items.Cast<object>()) : x.Text)); }
 
@@ -103,7 +74,7 @@ namespace A.Tests
         [Fact]
         public void ListsTheFieldsWithTheirValuesAndRebuildsOnShowInvisibles()
         {
-            var map = new MB(Map());
+            var map = Map();
             var viewer = new HL();
             viewer.A(map, map.en[0], false, Plugins());
 
@@ -121,7 +92,7 @@ namespace A.Tests
             Assert.Equal("Size|11", Texts(fields[7].Controls[0].Controls[0]));
             Assert.True(fields.Skip(1).Zip(fields, (b, a) => b.Top >= a.Bottom).All(x => x));
 
-            TestMap.Field<CheckBox>(viewer, "showInvisiblesCheckBox").Checked = true;
+            Reflect.Field<CheckBox>(viewer, "showInvisiblesCheckBox").Checked = true;
             fields = Fields(viewer);
             Assert.Equal(9, fields.Length);
             Assert.Equal("Hidden|2.5", Texts(fields[2]));
@@ -130,7 +101,7 @@ namespace A.Tests
         [Fact]
         public void ATagReferenceOpensItsTagAndABlockEntryShowsItsValues()
         {
-            var map = new MB(Map());
+            var map = Map();
             var viewer = new HL();
             string plugins = Plugins();
             viewer.A(map, map.en[0], false, plugins);
@@ -151,7 +122,7 @@ namespace A.Tests
         [Fact]
         public void AMissingOrBrokenPluginFileShowsANotice()
         {
-            var map = new MB(Map());
+            var map = Map();
             var viewer = new HL();
             string plugins = Plugins();
             Directory.Delete(Path.Combine(plugins, "Halo2Xbox", "bipd"), true);
@@ -167,16 +138,16 @@ namespace A.Tests
         [Fact]
         public void TheShippedShaderPluginShowsWhatTheShaderReaderReads()
         {
-            var s = new MemoryStream();
-            var w = new BinaryWriter(s);
-            int D = TestMap.Data;
-            s.Position = 12; w.Write(5);
-            s.Position = 56; w.Write(1); w.Write(D + 100);
-            s.Position = 100 + 12; w.Write(1); w.Write(1); w.Write(D + 300);
-            s.Position = 100 + 28; w.Write(1); w.Write(D + 340);
-            s.Position = 300 + 12; w.Write(1); w.Write(3); w.Write((short)4); w.Write((short)0);
-            s.Position = 340; w.Write(0.5f); w.Write(1f); w.Write(2f); w.Write(4f);
-            var map = new MB(TestMap.Write(0, s.ToArray(), new[] { ("shad", D, "shaders\\wall"), ("bitm", D + 400, "bitmaps\\wall") }));
+            var m = new MapImage(0);
+            int shad = m.Tag("shad", "shaders\\wall", 64);
+            m.Tag("bitm", "bitmaps\\wall", 4);
+            m.Int(shad + 12, 5);
+            int materialAt = m.Block(shad + 56, 1, 172);
+            m.Int(materialAt + 12, 1);
+            int bitmapAt = m.Block(materialAt + 16, 1, 24);
+            m.Int(bitmapAt + 12, 1, 3); m.Short(bitmapAt + 20, 4);
+            m.Float(m.Block(materialAt + 28, 1, 16), 0.5f, 1, 2, 4);
+            var map = new MB(m.Save(Reflect.Temp(".lst")));
             var viewer = new HL();
             viewer.A(map, map.en[0], false, Path.Combine(Path.GetDirectoryName(new Uri(typeof(HL).Assembly.CodeBase).LocalPath), "Plugins"));
 
