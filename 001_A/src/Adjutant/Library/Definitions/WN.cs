@@ -1,22 +1,26 @@
 using A;
 using System;
-using Adjutant.Library.Imaging;
 using Adjutant.Library.Definitions;
 
 namespace Adjutant.Library.Definitions
 {
     /// <summary>
     /// Texture header read from a package tag. The offset of every field depends on whether the
-    /// marker value is found at tag start + 6.
+    /// marker value is found at tag start + 6. It is a bitmap entry (NI.KI): Width, Height, Type and Format are its
+    /// tb, tc, tf and tg, and its padded sizes A(), B() and C() are BlockWidth(), BlockHeight() and DataSize().
     /// </summary>
-    public sealed class WN
+    public sealed class WN : NI.KI
     {
         public bool EmbeddedTAG;
-        public int Width;
-        public int Height;
-        public TextureType Type;
-        public TextureFormat Format;
+        public int Width { get { return tb; } set { tb = value; } }
+        public int Height { get { return tc; } set { tc = value; } }
+        public TextureType Type { get { return tf; } set { tf = value; } }
+        public TextureFormat Format { get { return tg; } set { tg = value; } }
         public int DataOffset;
+
+        public override int A() { return BlockWidth(); }
+        public override int B() { return BlockHeight(); }
+        public override int C() { return DataSize(); }
 
         public WN(UJ File, UJ.SJ Tag)
         {
