@@ -295,7 +295,7 @@ namespace A
                 this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Chunks count: {0}\r\n", template.xu.Count);
                 this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Objects count: {0}\r\n", template.xv.Count);
                 this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Structs count: {0}\r\n", template.xw.Count);
-                this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Scene type: {0}\r\n", (template.aba == null) ? 0 : template.aba.A);
+                this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Scene type: {0}\r\n", (template.OptionalTrailer == null) ? 0 : template.OptionalTrailer.A);
                 this.fileDataTextBox.Text = this.fileDataTextBox.Text + "\r\n";
                 this.fileDataTextBox.Text = this.fileDataTextBox.Text + "Bounding box:\r\n";
                 this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Bounds: ({0}, {1}, {2}) to ({3}, {4}, {5})\r\n", new object[] {
@@ -433,7 +433,7 @@ namespace A
                     }
                     if (submesh.yr != null)
                     {
-                        this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Array 3B value 0 attribute: {0},{1}\r\n", submesh.yr.A, this.ToHex(submesh.yr.A, 2));
+                        this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Array 3C value 0 attribute: {0},{1}\r\n", submesh.yr.A, this.ToHex(submesh.yr.A, 2));
                         this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Array 3C value 1 attribute: {0},{1}\r\n", submesh.yr.C, this.ToHex(submesh.yr.C, 1));
                         this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Array 3C value 2 attribute: {0},{1}\r\n", submesh.yr.B, this.ToHex(submesh.yr.B, 2));
                         this.fileDataTextBox.Text = this.fileDataTextBox.Text + string.Format("Array 3C value 3 attribute: {0},{1}\r\n", submesh.yr.D, this.ToHex(submesh.yr.D, 1));

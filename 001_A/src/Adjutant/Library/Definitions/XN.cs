@@ -1,7 +1,6 @@
 using A;
 using System.Collections.Generic;
 
-using Adjutant.Library.Utilities;
 using Adjutant.Library.DataTypes;
 
 namespace Adjutant.Library.Definitions
