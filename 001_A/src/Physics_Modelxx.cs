@@ -421,7 +421,7 @@ namespace A {
     }
   }
 
-  public sealed class AN : B {
+  public sealed partial class AN : B {
     private uint zd;
     private JN ze;
     private uint[] zf;
