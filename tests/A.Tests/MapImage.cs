@@ -13,6 +13,7 @@ namespace A.Tests
         public int Version;
         public string Definitions;
         public byte[] LayoutData = new byte[0];
+        public List<string[]> Locales = new List<string[]>();
         readonly MemoryStream body = new MemoryStream();
         readonly List<Tuple<string, int, string>> tags = new List<Tuple<string, int, string>>();
         readonly List<string> strings = new List<string>();
@@ -106,9 +107,11 @@ namespace A.Tests
                 w.Write(LayoutData);
                 int definitions = 0;
                 if (Definitions != null) { definitions = Here(w); Text(w, Definitions); }
+                int localeTables = Here(w);
+                foreach (string[] table in Locales) { w.Write(table.Length); foreach (string s in table) Text(w, s); }
                 w.Seek(0, SeekOrigin.Begin);
                 foreach (int v in new[] { Version, Mask, tags.Count, tagTable, strings.Count, stringTable, resources.Count,
-                    resourceTable, layouts.Count, layoutTable, LayoutData.Length, layoutData, definitions })
+                    resourceTable, layouts.Count, layoutTable, LayoutData.Length, layoutData, definitions, Locales.Count, localeTables })
                     w.Write(v);
             }
             return path;
