@@ -2,7 +2,7 @@ using Adjutant.Library.DataTypes;
 
 namespace A
 {
-    public static class DQ
+    public static partial class DQ
     {
         /// <summary>
         /// Scales a vertex's stored position and first texture coordinate, kept as fractions of

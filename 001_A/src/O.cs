@@ -59,9 +59,8 @@ namespace A {
 			// Show the loaded text in the label
 			HS.A(label1, xwav.tl);
 
-			// xwav.A() runs here only when eq is 5 or less; the static save-all overload always
-			// calls it.
-			if ((int)mfxLiveMemory.eq <= 5)
+			// The raw geometry is loaded when there is one (tk is not -1), as the twin does.
+			if (xwav.tk != -1)
                 xwav.A();
 
 			// Prevent recursive loops inside tree view
