@@ -42,9 +42,8 @@ namespace A
 namespace Adjutant
 {
     /// <summary>The name the Adjutant files use for DF.</summary>
-    public static class DefinitionsManager
+    public static partial class DefinitionsManager
     {
-        public static A.WI GetConverter(A.MB map, A.MB.JB tag) { return A.DF.cmg(map, tag); }
 
         public static A.I GetShader(A.MB map, A.MB.JB tag) { return A.DF.cmi(map, tag); }
     }

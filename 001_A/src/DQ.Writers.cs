@@ -120,3 +120,57 @@ namespace A
         }
     }
 }
+
+namespace Adjutant
+{
+    /// <summary>
+    /// The names the twin of O uses for DQ's writers: the five-argument ExportForMCC (its
+    /// Halo2Xbox case) writes JL.A, ExportForHaloReach JL.B, ExportForMCC and ExportForHalo3 JL.C,
+    /// as O's choice of writer maps the same values (CacheFileType's first three are JL's).
+    /// </summary>
+    public static class BSPExporter
+    {
+        /// <summary>The option (the twin's unlabelled check box) has no use the code gives.</summary>
+        public static void ExportForMCC(string path, A.MB map, RenderModel model, bool option, List<int> sections)
+        {
+            A.DQ.A(path, model.Geometry, A.JL.A, sections);
+        }
+
+        public static void ExportForHaloReach(string path, A.MB map, RenderModel model, List<int> sections)
+        {
+            A.DQ.A(path, model.Geometry, A.JL.B, sections);
+        }
+
+        public static void ExportForMCC(string path, A.MB map, RenderModel model, List<int> sections)
+        {
+            A.DQ.A(path, model.Geometry, A.JL.C, sections);
+        }
+
+        public static void ExportForHalo3(string path, A.MB map, RenderModel model, List<int> sections)
+        {
+            A.DQ.A(path, model.Geometry, A.JL.C, sections);
+        }
+    }
+
+    /// <summary>The preview's name for DQ's writers.</summary>
+    public static class ModelExtractor
+    {
+        /// <summary>The pieces (sections) in the format; the last argument has no use the code gives.</summary>
+        public static void SaveModelParts(string path, A.MB map, RenderModel model, ModelImport.ModelFormat format, List<int> pieces, bool option)
+        {
+            A.DQ.A(path, model.Geometry, (A.JL)format, pieces);
+        }
+    }
+}
+
+namespace Adjutant.ModelImport
+{
+    /// <summary>
+    /// JL's formats by the names the files give, in JL's order: OBJ (Edit's default, JL.C), AMF and
+    /// EMF (LL's AMFImporter and EMF3Importer); the names are the files' extensions.
+    /// </summary>
+    public enum ModelFormat
+    {
+        AMF, EMF, OBJ,
+    }
+}

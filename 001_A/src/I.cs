@@ -17,6 +17,19 @@ namespace A
 
         public List<H> Materials { get { return ad; } }
 
+        /// <summary>The bitmaps of all materials (the twin of O reads a Halo2Xbox shader so).</summary>
+        public int[] BitmapTagIDs
+        {
+            get
+            {
+                List<int> bitmaps = new List<int>();
+                foreach (H material in ad)
+                    foreach (H.F bitmap in material.ai)
+                        bitmaps.Add(bitmap.A);
+                return bitmaps.ToArray();
+            }
+        }
+
         public abstract class H
         {
             public int A;

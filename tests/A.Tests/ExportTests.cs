@@ -5,6 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Adjutant;
+using Adjutant.Forms;
 using Adjutant.Library.Definitions;
 using Xunit;
 
@@ -154,6 +156,53 @@ namespace A.Tests
 
             MB other = SceneMap("bitmap-p8", TextureFormat.P8_bump, new byte[16]);
             Assert.Throws<NotSupportedException>(() => EB.A(path, other, other.en.A(3), IL.BMP, true));
+        }
+        // EF is the twin of O: the same tree from the same reader, the checked pieces through
+        // BSPExporter (the same writers), "Check Permutation" from YN's permutation setting, and the
+        // shader bitmaps of a Halo2Xbox map from the shader's bitmap list.
+        [Fact]
+        public void GeometryExtractor_ListsRegionsAndPermutations_ChecksThePermutation_ExportsAndSavesBitmaps()
+        {
+            MB map = SceneMap("model", TextureFormat.A8R8G8B8, new byte[64]);
+            var log = new System.Collections.Generic.List<string>();
+            var ef = new ScenarioStructureBSPConverterForm();
+            ef.A(new HF((s, item) => log.Add("saved " + ((MB.JB)item).fk)));
+            ef.A(new IF((s, item, e) => log.Add("failed " + e.Message)));
+            ef.A(new JF((s, tag) => log.Add("finished " + tag.fk)));
+            ef.ke = IL.DDS;
+            ef.kd = JL.C;
+            ef.A("rock");
+            ef.A(map, map.en.A(0));
+
+            TreeView tree = ef.Controls.OfType<TreeView>().Single();
+            Assert.Equal(new[] { 0.ToString(UQ.A(1151)), "rock" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Nodes[0].Text));
+            typeof(ScenarioStructureBSPConverterForm).GetMethod("m_menuItemClick_CheckPermutation", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ef, new object[] { null, EventArgs.Empty });
+            Assert.Equal(new[] { false, true }, tree.Nodes.Cast<TreeNode>().Select(n => n.Checked && n.Nodes[0].Checked));
+
+            string path = Path.Combine(Folder, "model.obj");
+            var model = DefinitionsManager.GetConverter(map, map.en.A(0));
+            model.LoadRaw();
+            ScenarioStructureBSPConverterForm.BeginConversion(path, map, model, (CacheFileType)ef.kd, new System.Collections.Generic.List<int> { 0 }, false);
+            Assert.Equal(3, File.ReadAllLines(path).Count(l => l.StartsWith("v ")));
+
+            string folder = Path.Combine(Folder, "model-textures");
+            typeof(ScenarioStructureBSPConverterForm).GetMethod("m_extractBitmaps", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ef, new object[] { folder });
+            Assert.Equal(new[] { "saved fx\\rock", "finished levels\\hill" }, log);
+            Assert.True(File.Exists(folder + "\\fx\\rock.dds"));
+        }
+
+        [Fact]
+        public void BitmapExtractorControl_ListsTheEntriesOfABitmapTag()
+        {
+            MB map = SceneMap("entries", TextureFormat.DXT1, RedDxt1);
+            var eb = new EB();
+            eb.A(new HF((s, item) => { }));
+            eb.A(new IF((s, item, e) => { }));
+            eb.dr = IL.PNG;
+            eb.A(map, map.en.A(3));
+            Assert.Equal(new object[] { "0: 4x4 DXT1" }, eb.Controls.OfType<ListBox>().Single().Items.Cast<object>());
         }
     }
 }

@@ -5,7 +5,11 @@ using System.Windows.Forms;
 
 using Adjutant.Library.Definitions;
 using Adjutant.Tags.Types;
-using Adjutant.Utilities;
+using Map = A.MB;
+using ScenarioStructureBSPConverter = Adjutant.RenderModel;
+using _Block = A.I;
+using Halo2Shader = A.I;
+using BitmapFormat = A.IL;
 
 namespace Adjutant.Forms
 {
@@ -14,7 +18,7 @@ namespace Adjutant.Forms
         //Main
         private string m_halo1MapPath = "";
         private Map m_map;
-        private Map.MapFile m_mapFile;
+        private Map.JB m_mapFile;
         private ScenarioStructureBSPConverter m_bspConverter;
         private bool m_isChecking;
         public CacheFileType m_selectedEngine;
@@ -40,7 +44,7 @@ namespace Adjutant.Forms
         /// Rebuilds the tree from the map's structures. Call this before any button or menu
         /// handler, since they all use m_bspConverter and m_mapFile.
         /// </summary>
-        public void SetMap(Map map, Map.MapFile mapTag)
+        public void SetMap(Map map, Map.JB mapTag)
         {
             m_map = map;
             m_mapFile = mapTag;
@@ -56,20 +60,20 @@ namespace Adjutant.Forms
             // Fill the tree
             m_treeViewStructure.Nodes.Clear();
 
-            foreach (ScenarioStructureBSPConverter.BSPStructure structure in m_bspConverter.BSPStructures)
+            foreach (ScenarioStructureBSPConverter.Region structure in m_bspConverter.Regions)
             {
-                TreeNode newNode = new TreeNode(structure.Filename);
+                TreeNode newNode = new TreeNode(structure.Name);
                 newNode.Checked = true;
                 newNode.Tag = structure;
 
                 // A permutation is listed only if it points at a section and that section has
                 // submeshes. A structure left with no permutations is not added to the tree at
                 // all.
-                foreach (ScenarioStructureBSPConverter.BSPStructure.Permutation permutation in structure.Permutations)
+                foreach (ScenarioStructureBSPConverter.Region.Permutation permutation in structure.Permutations)
                 {
-                    if (permutation.SectionIndex == -1)
+                    if (permutation.PieceIndex == -1)
                         continue;
-                    if (m_bspConverter.Sections[permutation.SectionIndex].Submeshes.Count <= 0)
+                    if (m_bspConverter.ModelSections[permutation.PieceIndex].Submeshes.Count <= 0)
                         continue;
 
                     TreeNode subNode = new TreeNode(permutation.Name);
@@ -92,27 +96,27 @@ namespace Adjutant.Forms
         {
             // Tracks bitmap tags already handled, so a texture shared by several shaders is saved
             // only once.
-            var extracted = new List<Map.MapFile>();
+            var extracted = new List<Map.JB>();
 
-            foreach (ScenarioStructureBSPConverter.ShaderReference shaderRef in m_bspConverter.Shaders)
+            foreach (ScenarioStructureBSPConverter.Shader shaderRef in m_bspConverter.Shaders)
             {
-                Map.MapFile shaderTag = m_map.Index.GetTagByID(shaderRef.TagID);
+                Map.JB shaderTag = m_map.en.A(shaderRef.TagID);
                 if (shaderTag == null)
                     continue;
 
                 _Block shader = DefinitionsManager.GetShader(m_map, shaderTag);
-                if (m_map.Version == DefinitionSet.Halo2Xbox)
+                if (m_map.eq == DefinitionSet.Halo2Xbox)
                 {
                     Halo2Shader halo2Shader = shader as Halo2Shader;
                     for (int i = 0; i < halo2Shader.BitmapTagIDs.Length; i++)
                     {
-                        Map.MapFile bitmapTag = m_map.Index.GetTagByID(halo2Shader.BitmapTagIDs[i]);
+                        Map.JB bitmapTag = m_map.en.A(halo2Shader.BitmapTagIDs[i]);
                         if (bitmapTag == null || extracted.Contains(bitmapTag))
                             continue;
 
                         try
                         {
-                            BitmapExtractor.SaveImage((string)folder + "\\" + bitmapTag.Filename, m_map, bitmapTag, m_bitmapFormat, true);
+                            BitmapExtractor.SaveImage((string)folder + "\\" + bitmapTag.fk, m_map, bitmapTag, m_bitmapFormat, true);
                             OnTagExtracted(this, bitmapTag);
                         }
                         catch (Exception x)
@@ -126,17 +130,17 @@ namespace Adjutant.Forms
                 }
                 else
                 {
-                    foreach (_Block._InternalBlock material in shader.Materials)
+                    foreach (_Block.H material in shader.Materials)
                     {
-                        foreach (_Block._InternalBlock._HaloTag bitmap in material.Bitmaps)
+                        foreach (_Block.H.F bitmap in material.Bitmaps)
                         {
-                            Map.MapFile bitmapTag = m_map.Index.GetTagByID(bitmap.BitmapTagID);
+                            Map.JB bitmapTag = m_map.en.A(bitmap.BitmapTagID);
                             if (bitmapTag == null || extracted.Contains(bitmapTag))
                                 continue;
 
                             try
                             {
-                                BitmapExtractor.SaveImage((string)folder + "\\" + bitmapTag.Filename, m_map, bitmapTag, m_bitmapFormat, true);
+                                BitmapExtractor.SaveImage((string)folder + "\\" + bitmapTag.fk, m_map, bitmapTag, m_bitmapFormat, true);
                                 OnTagExtracted(this, bitmapTag);
                             }
                             catch (Exception x)
@@ -189,15 +193,15 @@ namespace Adjutant.Forms
         /// Headless overload. It loads raw data itself and exports every section that has
         /// submeshes, with no tree selection involved.
         /// </summary>
-        public static void BeginConversion(string filename, Map map, Map.MapFile mapTag,
+        public static void BeginConversion(string filename, Map map, Map.JB mapTag,
             CacheFileType selectedEngine, bool optionEnabled)
         {
             ScenarioStructureBSPConverter bspConverter = DefinitionsManager.GetConverter(map, mapTag);
             bspConverter.LoadRaw();
 
             var selectedBSPs = new List<int>();
-            for (int i = 0; i < bspConverter.Sections.Count; i++)
-                if (bspConverter.Sections[i].Submeshes.Count > 0)
+            for (int i = 0; i < bspConverter.ModelSections.Count; i++)
+                if (bspConverter.ModelSections[i].Submeshes.Count > 0)
                     selectedBSPs.Add(i);
 
             BeginConversion(filename, map, bspConverter, selectedEngine, selectedBSPs, optionEnabled);
@@ -269,17 +273,19 @@ namespace Adjutant.Forms
                     continue;
                 foreach (TreeNode subnode in node.Nodes)
                     if (subnode.Checked)
-                        selectedBSPs.Add((subnode.Tag as ScenarioStructureBSPConverter.BSPStructure.Permutation).SectionIndex);
+                        selectedBSPs.Add((subnode.Tag as ScenarioStructureBSPConverter.Region.Permutation).PieceIndex);
             }
 
             var dialog = new SaveFileDialog();
-            dialog.Filter = "Scenario Structure BSP files (.scenario_structure_bsp)|*.scenario_structure_bsp";
+            // One filter per engine, so the chosen index names the engine.
+            dialog.Filter = string.Join("|", Array.ConvertAll(Enum.GetNames(typeof(CacheFileType)),
+                name => name + " Scenario Structure BSP files (.scenario_structure_bsp)|*.scenario_structure_bsp"));
             // FilterIndex is 1-based. That is the reason for +1 here and -1 when the choice is
             // mapped back to CacheFileType.
             dialog.FilterIndex = (int)this.m_selectedEngine + 1;
             // Keeps only the part after the last backslash. If there is no backslash, LastIndexOf
             // gives -1, so the whole name is used (for example "a\b\c" becomes "c").
-            dialog.FileName = m_mapFile.Filename.Substring(m_mapFile.Filename.LastIndexOf("\\") + 1);
+            dialog.FileName = m_mapFile.fk.Substring(m_mapFile.fk.LastIndexOf("\\") + 1);
 
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
@@ -349,7 +355,7 @@ namespace Adjutant.Forms
                 node.Checked = false;
                 foreach (TreeNode subnode in node.Nodes)
                 {
-                    if (m_halo1MapPath == (subnode.Tag as ScenarioStructureBSPConverter.BSPStructure.Permutation).Name)
+                    if (m_halo1MapPath == (subnode.Tag as ScenarioStructureBSPConverter.Region.Permutation).Name)
                     {
                         node.Checked = true;
                         subnode.Checked = true;
