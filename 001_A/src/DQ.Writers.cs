@@ -80,24 +80,29 @@ namespace A
                     OE.FE section = part.Section;
                     if (section.jm.Count == 0)
                         continue;
-                    w.WriteLine("o " + part.Name);
-                    foreach (Vertex vertex in section.jo)
-                    {
-                        VertexValue value;
-                        vertex.TryGetValue("position", 0, out value);
-                        Line(w, "v", Move(part.Transform, value.Data, true));
-                        vertex.TryGetValue("texcoord", 0, out value);
-                        Line(w, "vt", value.Data.X, value.Data.Y);
-                        if (vertex.TryGetValue("normal", 0, out value))
-                            Line(w, "vn", Move(part.Transform, value.Data, false));
-                    }
                     int faceFormat = section.C >= 0 && section.C < model.tw.Count ? model.tw[section.C].B : 3;
-                    List<int> faces = ModelFunctions.GetTriangleList(section.jp, 0, section.B(), faceFormat);
-                    for (int i = 0; i + 2 < faces.Count; i += 3)
-                        w.WriteLine("f {0}/{0} {1}/{1} {2}/{2}", faces[i] + first, faces[i + 1] + first, faces[i + 2] + first);
-                    first += section.jo.Length;
+                    Obj(w, part.Name, section.jo, ModelFunctions.GetTriangleList(section.jp, 0, section.B(), faceFormat), part.Transform, ref first);
                 }
             }
+        }
+
+        /// <summary>One part as OBJ text: vertices moved by the transform, faces from first (1-based).</summary>
+        internal static void Obj(TextWriter w, string name, Vertex[] vertices, List<int> faces, OO transform, ref int first)
+        {
+            w.WriteLine("o " + name);
+            foreach (Vertex vertex in vertices)
+            {
+                VertexValue value;
+                vertex.TryGetValue("position", 0, out value);
+                Line(w, "v", Move(transform, value.Data, true));
+                vertex.TryGetValue("texcoord", 0, out value);
+                Line(w, "vt", value.Data.X, value.Data.Y);
+                if (vertex.TryGetValue("normal", 0, out value))
+                    Line(w, "vn", Move(transform, value.Data, false));
+            }
+            for (int i = 0; i + 2 < faces.Count; i += 3)
+                w.WriteLine("f {0}/{0} {1}/{1} {2}/{2}", faces[i] + first, faces[i + 1] + first, faces[i + 2] + first);
+            first += vertices.Length;
         }
 
         static float[] Move(OO m, RealQuat p, bool translate)

@@ -8,6 +8,10 @@ using System.IO;
 using System.Windows.Media.Imaging;
 using Adjutant.Library;
 using Adjutant.Library.DataTypes;
+using CacheBase = A.MB;
+using PakFile = A.UJ;
+using TagExtractedEventHandler = A.HF;
+using ErrorExtractingEventHandler = A.IF;
 
 namespace Adjutant.ModelImport {
     public sealed partial class Edit : UserControl {
@@ -33,10 +37,10 @@ namespace Adjutant.ModelImport {
         List<MaterialGroup> Materials = new List<MaterialGroup>();
 
         CacheBase cache;
-        CacheBase.IndexItem tag;
+        CacheBase.JB tag;
         RenderModel renderModel;
         PakFile pak;
-        PakFile.PakTag pakTag;
+        PakFile.SJ pakTag;
         PakModel pakModel;
 
         /// <summary>
@@ -72,7 +76,7 @@ namespace Adjutant.ModelImport {
         /// Any failure while loading resets the viewport, shows the message, empties the tree and
         /// disables the control. The next load enables it again.
         /// </summary>
-        public void model(CacheBase Cache, CacheBase.IndexItem Tag, bool Specular, bool UseVisibility, bool Force) {
+        public void model(CacheBase Cache, CacheBase.JB Tag, bool Specular, bool UseVisibility, bool Force) {
             try {
                 this.model_clear();
                 this.model_setup(Cache, Tag, Specular, UseVisibility, Force);
@@ -84,7 +88,7 @@ namespace Adjutant.ModelImport {
                 this.Enabled = false;
             }
         }
-        void model_setup(CacheBase Cache, CacheBase.IndexItem Tag, bool Specular, bool UseVisibility, bool Force) {
+        void model_setup(CacheBase Cache, CacheBase.JB Tag, bool Specular, bool UseVisibility, bool Force) {
             // Re-enables the control after an earlier failed load disabled it.
             if (!this.Enabled) this.Enabled = true;
             TreeProperty.Nodes.Clear();
@@ -191,7 +195,7 @@ namespace Adjutant.ModelImport {
             mdxPanel.RecalculateCameraMatrices();
         }
 
-        public void model(PakFile Pak, PakFile.PakTag Tag, bool Specular, bool Force) {
+        public void model(PakFile Pak, PakFile.SJ Tag, bool Specular, bool Force) {
             try {
                 this.model_clear();
                 this.model_setup(Pak, Tag, Specular, Force);
@@ -203,7 +207,7 @@ namespace Adjutant.ModelImport {
                 this.Enabled = false;
             }
         }
-        void model_setup(PakFile Pak, PakFile.PakTag Tag, bool Specular, bool Force) {
+        void model_setup(PakFile Pak, PakFile.SJ Tag, bool Specular, bool Force) {
             if (!this.Enabled) this.Enabled = true;
             TreeProperty.Nodes.Clear();
             // Update
@@ -353,14 +357,14 @@ namespace Adjutant.ModelImport {
 
                 MaterialGroup ShaderGroup = new MaterialGroup();
                 try {
-                    CacheBase.IndexItem shaderTag = cache.IndexItems.GetItemByID(CurrentShader.TagID);
+                    CacheBase.JB shaderTag = cache.en.A(CurrentShader.TagID);
                     var shader = DefinitionsManager.LoadShader(cache, shaderTag);
                     int mapIndex = 0;
                     // For cache versions 6 to 10, the map index comes from the template's
                     // "base_map" usage. If that usage is absent, or for other versions, map 0 is
                     // used.
-                    if ((int)cache.Version >= 6 && (int)cache.Version <= 10) {
-                        CacheBase.IndexItem templateTag = cache.IndexItems.GetItemByID(shader.Properties[0].TemplateTagID);
+                    if ((int)cache.eq >= 6 && (int)cache.eq <= 10) {
+                        CacheBase.JB templateTag = cache.en.A(shader.Properties[0].TemplateTagID);
                         var template = DefinitionsManager.LoadTemplate(cache, templateTag);
                         for (int i = 0; i < template.UsageBlocks.Count; i++) {
                             if (template.UsageBlocks[i].Usage == "base_map") {
@@ -369,7 +373,7 @@ namespace Adjutant.ModelImport {
                             }
                         }
                     }
-                    CacheBase.IndexItem bitmapTag = cache.IndexItems.GetItemByID(shader.Properties[0].ShaderMaps[mapIndex].BitmapTagID);
+                    CacheBase.JB bitmapTag = cache.en.A(shader.Properties[0].ShaderMaps[mapIndex].BitmapTagID);
                     System.Drawing.Bitmap image = BitmapExtractor.GetBitmapByTag(cache, bitmapTag, 0, PixelFormat.Format32bppArgb);
                     if (image == null) {
                         ShaderGroup.Children.Add(ErrorMaterial);
@@ -410,7 +414,7 @@ namespace Adjutant.ModelImport {
                     if (Specular) {
                         // Specular is added only for "shad" tags. It uses the same base image,
                         // encoded as BMP, with a specular power of 10.
-                        if (shaderTag.GetClassCode() == "shad") {
+                        if (shaderTag.A() == "shad") {
                             stream = new MemoryStream();
                             image.Save(stream, ImageFormat.Bmp);
                             BitmapImage specularImage = new BitmapImage();
@@ -555,14 +559,14 @@ namespace Adjutant.ModelImport {
                 foreach (Vertex CurrentVertex in vertexarray) {
                     if (CurrentVertex != null) {
                         VertexValue position, texcoord, normal;
-                        CurrentVertex.GetProperty("position", 0, out position);
-                        CurrentVertex.GetProperty("texcoord", 0, out texcoord);
+                        CurrentVertex.TryGetValue("position", 0, out position);
+                        CurrentVertex.TryGetValue("texcoord", 0, out texcoord);
                         model.Positions.Add(new Point3D(position.Data.X, position.Data.Y, position.Data.Z));
                         // V is flipped for WPF's top-down texture origin. For example, 0.25
                         // becomes 0.75.
                         model.TextureCoordinates.Add(new System.Windows.Point(texcoord.Data.X, 1f - texcoord.Data.Y));
                         // Normals are added only for vertices that carry them.
-                        if (CurrentVertex.GetProperty("normal", 0, out normal))
+                        if (CurrentVertex.TryGetValue("normal", 0, out normal))
                             model.Normals.Add(new Vector3D(normal.Data.X, normal.Data.Y, normal.Data.Z));
                     }
                 }
@@ -645,14 +649,14 @@ namespace Adjutant.ModelImport {
                 foreach (Vertex CurrentVertex in vertexarray) {
                     if (CurrentVertex != null) {
                         VertexValue position, texcoord, normal;
-                        CurrentVertex.GetProperty("position", 0, out position);
-                        CurrentVertex.GetProperty("texcoord", 0, out texcoord);
+                        CurrentVertex.TryGetValue("position", 0, out position);
+                        CurrentVertex.TryGetValue("texcoord", 0, out texcoord);
                         // A missing UVScale means a scale of 1. Pak texture coordinates are scaled
                         // here and not flipped, unlike render-model coordinates.
                         int uvScale = CurrentNode.UVScale != null ? CurrentNode.UVScale.Scale : 1;
                         model.Positions.Add(new Point3D(position.Data.X, position.Data.Y, position.Data.Z));
                         model.TextureCoordinates.Add(new System.Windows.Point(texcoord.Data.X * uvScale, texcoord.Data.Y * uvScale));
-                        if (CurrentVertex.GetProperty("normal", 0, out normal))
+                        if (CurrentVertex.TryGetValue("normal", 0, out normal))
                             model.Normals.Add(new Vector3D(normal.Data.X, normal.Data.Y, normal.Data.Z));
                     }
                 }
@@ -802,7 +806,7 @@ namespace Adjutant.ModelImport {
             dialog.FilterIndex = (int)DefaultModelFormat + 1;
             // The default file name is the text after the last backslash. A name with no backslash
             // is used whole, since LastIndexOf returns -1.
-            dialog.FileName = tag != null ? tag.Filename.Substring(tag.Filename.LastIndexOf("\\") + 1) : pakModel.Name;
+            dialog.FileName = tag != null ? tag.fk.Substring(tag.fk.LastIndexOf("\\") + 1) : pakModel.Name;
             if (dialog.ShowDialog() != DialogResult.OK) return;
 
             try {

@@ -6,6 +6,8 @@ using Adjutant.Library.S3D;
 using Adjutant.Library.Resources;
 using System.Windows.Forms;
 using Adjutant.Library.Imaging;
+using N = Adjutant.ModelImport.Edit;
+using EF = Adjutant.Forms.ScenarioStructureBSPConverterForm;
 
 namespace Adjutant.Library.Definitions
 {
