@@ -138,10 +138,4 @@ namespace A
         private static class RGC { public static void A(AN a, uint[] ids) { a.ChildIDs = ids; } }
     }
 
-    // The package records of Physics_Modelxx.cs.
-    internal static class EAB { public static void A(List<int> list, int value) { list.Add(value); } }
-    internal static class EFB { public static byte[] A(TO reader, int count) { return reader.ReadBytes(count); } }
-    internal static class CGC { public static void A(List<XM.WM> list, XM.WM item) { list.Add(item); } }
-    internal static class BGC { public static XM.WM A(List<XM.WM> list, int index) { return list[index]; } }
-    internal static class UGC { public static void A(List<DN.CN> list, DN.CN item) { list.Add(item); } }
 }

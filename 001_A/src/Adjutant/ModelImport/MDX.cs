@@ -1,7 +1,9 @@
 // The preview's 3D view (WPF). WPF doesn't run under Mono: this compiles here and runs on Windows.
+extern alias wpf;
 using System;
 using System.Windows;
-using System.Windows.Controls;
+using wpf::System.Windows;
+using wpf::System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Media3D;
