@@ -31,7 +31,6 @@ namespace A
     internal static class NBB { public static int A(List<WI.UI> list, WI.UI item) { return list.IndexOf(item); } }
     internal static class ECB { public static int A(List<WI.VI> list, WI.VI item) { return list.IndexOf(item); } }
     internal static class DCB { public static int A(List<WI.UI> list) { return list.Count; } }
-    internal static class EAB { public static void A(List<int> list, int value) { list.Add(value); } }
     internal static class FAB { public static List<int> A() { return new List<int>(); } }
     internal static class BCB { public static List<MB.JB> A() { return new List<MB.JB>(); } }
     internal static class WBB { public static bool A(List<MB.JB> list, MB.JB item) { return list.Contains(item); } }

@@ -15,11 +15,9 @@ namespace A.Tests
 {
     public class ReaderTests
     {
-        static readonly string Folder = Path.Combine(Path.GetTempPath(), "A.ReaderTests");
-
         static MB Open(MapImage image, string name)
         {
-            return new MB(image.Save(Path.Combine(Folder, name + ".lst")));
+            return new MB(image.Save(Files.Temp(name + ".lst")));
         }
 
         [Fact]
@@ -91,7 +89,7 @@ namespace A.Tests
 
         // A model of the first layout ("mode" tag, version 0): one section of three vertices and three
         // indices in resource 0, positions scaled into the section's bounds.
-        static MB ModelMap(string name, bool definitions)
+        static MB ModelMap(string name, string formatId)
         {
             var image = new MapImage(0);
             int model = image.Tag("mode", "objects\\box", 900);
@@ -120,8 +118,8 @@ namespace A.Tests
             image.LayoutData = MapImage.BigEndian(new[] { 3, 0, 0, 0, 0, 0, 0 }.Concat(new int[3 + 6 + 3 + 12])
                 .Concat(new[] { 1, 0, 0, 1, 0, 0 }).ToArray());
             image.Layout(0, image.LayoutData.Length, 0, 0, 36);
-            if (definitions)
-                image.Definitions = "<formats><format uq14440=\"12\" uq2182=\"world\">" +
+            if (formatId != null)
+                image.Definitions = "<formats><format uq14440=\"" + formatId + "\" uq2182=\"world\">" +
                     "<value uq4791=\"0\" uq18064=\"0\" uq14440=\"Float32_3\" uq18152=\"position\" uq18163=\"0\" /></format></formats>";
             return Open(image, name);
         }
@@ -135,7 +133,7 @@ namespace A.Tests
         [Fact]
         public void ModelReader_ReadsSectionsWithVerticesAndIndicesFromItsResource()
         {
-            MB map = ModelMap("model", true);
+            MB map = ModelMap("model", "12");
             WI model = DF.cmg(map, map.en.A(0));
             Assert.IsType<RenderModelV1>(model);
             model.A();
@@ -148,13 +146,149 @@ namespace A.Tests
             Assert.Equal(new[] { 20f, 2f, -0.5f }, new[] { middle.X, middle.Y, middle.Z });
         }
 
-        [Fact]
-        public void ModelReader_WithoutVertexDefinitions_Throws()
+        // The section's format 0x12: no definitions at all, or none with that id.
+        [Theory]
+        [InlineData(null, "Geometry mesh resource has no vertex buffers")]
+        [InlineData("13", "uq14449")]
+        public void ModelReader_WithoutTheSectionsVertexFormat_Throws(string formatId, string message)
         {
-            MB map = ModelMap("model-nodefs", false);
+            MB map = ModelMap("model-" + formatId, formatId);
             WI model = DF.cmg(map, map.en.A(0));
             Exception e = Assert.Throws<Exception>(() => model.A());
-            Assert.StartsWith("Geometry mesh resource has no vertex buffers", e.Message);
+            Assert.StartsWith(message, e.Message);
+        }
+
+        [Fact]
+        public void StringSlicesAndSoundIds_ReadThroughDF()
+        {
+            var image = new MapImage(12);
+            int strings = image.Tag("unic", "ui\\strings", 96);
+            image.Int(strings + 8, 5, 2);
+            int sound = image.Tag("snd!", "sound\\wind", 8);
+            image.Int(sound, unchecked((int)0xDEADBEEF), 7);
+            MB map = Open(image, "strings");
+
+            BF slices = DF.cml(map, map.en.A(0));
+            Assert.Equal(new[] { 12, 5, 2 }, new[] { slices.B.Count, slices.A[1], slices.B[1] });
+            var ids = (GG)DF.cmj(map, map.en.A(1));
+            Assert.Equal(new[] { 0xDEADBEEF, 7u }, new[] { ids.A, ids.B });
+        }
+
+        [Fact]
+        public void NameLists_ReadStateAndSpriteNamesThroughTheStringTable()
+        {
+            var image = new MapImage(9);
+            int meta = image.Tag("sily", "ui\\states", 0x78);
+            image.Int(image.Block(meta + 0x48, 2, 4), 2, 0);
+            image.Int(image.Block(meta + 0x6C, 1, 4), 1);
+            image.String("idle");
+            image.String("open");
+            image.String("closed");
+            MB map = Open(image, "names");
+
+            var lists = new AB(map, map.en.A(0).fm);
+            Assert.Equal(new[] { "closed", "idle", "open" },
+                lists.State.Select(n => n.ToString()).Concat(lists.Sprite.Select(n => n.Name)));
+        }
+
+        [Fact]
+        public void EntryLists_ReadNamedEntriesValuesAndNestedLists()
+        {
+            var image = new MapImage(9);
+            int meta = image.Tag("effe", "fx\\spark", 60);
+            image.Put(image.Block(meta + 12, 1, 264), Encoding.ASCII.GetBytes("spark"));
+            int value = image.Block(meta + 24, 1, 88);
+            image.Int(value, 0);
+            image.Short(value + 4, 6);
+            image.Int(value + 8, 7, 8, 9);
+            image.Short(value + 84, 10);
+            int group = image.Block(meta + 36, 1, 16);
+            image.Int(group, 11);
+            image.Int(image.Block(group + 4, 1, 16) + 4, 12);
+            int link = image.Block(meta + 48, 1, 16);
+            image.Short(link, 13, 14);
+            image.Int(link + 4, 15, 16);
+            image.Short(link + 12, 17, 18);
+            MB map = Open(image, "entries");
+
+            var tag = new BL(map, map.en.A(0).fm);
+            DI.ZH v = tag.qw.Single();
+            DI.CI l = tag.qy.Single();
+            Assert.Equal("spark", tag.A.Single().A);
+            Assert.Equal(new[] { 6, 7, 8, 9, 10, 11, 12 }, new[] { v.A, v.B, v.C, v.D, v.E, tag.qx[0].A, tag.qx[0].qz[0].A });
+            Assert.Equal(new[] { 13, 14, -1, 15, 16, -1, 17, 18 }, new[] { l.A, l.B, l.C, l.D, l.E, l.F, l.G, l.H });
+        }
+
+        [Fact]
+        public void ModelLikeTag_ReadsNameFlagsShadersSectionsAndBounds()
+        {
+            var image = new MapImage(12);
+            int meta = image.Tag("sbsp", "levels\\hall", 252);
+            image.Int(meta, image.String("hall"), 5);
+            image.Int(meta + 28, 3);
+            image.Int(image.Block(meta + 72, 1, 44) + 12, 0x00040001);
+            int section = image.Block(meta + 104, 1, 112);
+            int parts = image.Alloc(8);
+            image.Int(section, 2, image.Ptr(parts), 1, 2, 0x21);
+            image.Int(parts, 6, 9);
+            image.Float(image.Block(meta + 128, 1, 52), -5, 5);
+            image.Int(meta + 248, 42);
+            MB map = Open(image, "modellike");
+
+            var tag = new VK(map, map.en.A(0).fm);
+            OE.FE read = tag.im.Single();
+            Assert.Equal(new object[] { "hall", true, false, true, 3, 0x00040001, 42 },
+                new object[] { tag.id, tag.ie.Values[0], tag.ie.Values[1], tag.ie.Values[2], tag.ii, tag.il.Single().A, tag.B });
+            Assert.Equal(new[] { 1, 2, 0x21, 15 }, new[] { read.jq, read.C, read.F, read.B() });
+            Assert.Equal(new[] { -5f, 5f }, new[] { tag.io.Single().js.ack, tag.io.Single().js.acl });
+        }
+
+        // The last layout (version 12): every bounds entry is read, and node transforms come from the
+        // resource named at +1364, at the part offset ten from the end of its layout.
+        [Fact]
+        public void LastModelLayout_ReadsAllBoundsAndNodeTransformsFromTheResource()
+        {
+            var image = new MapImage(12);
+            int meta = image.Tag("mode", "objects\\crate", 1292);
+            int bounds = image.Block(meta + 340, 2, 140);
+            image.Short(bounds + 140 + 64, 4);
+            image.Int(image.Block(meta + 640, 1, 4), image.String("root"));
+            image.Int(meta + 1364, 0);
+            var node = new MemoryStream();
+            node.Write(new byte[8], 0, 8);
+            foreach (float f in new[] { 0.5f, 1, 0, 0, 0, 1, 0, 0, 0, 1, 7, 8, 9 }) node.Write(Big(BitConverter.GetBytes(f)), 0, 4);
+            node.Write(new byte[] { 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 3 }, 0, 12);
+            image.Resource(node.ToArray());
+            image.Layout(0, 0, 8, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+            MB map = Open(image, "lastmodel");
+
+            WI model = DF.cmg(map, map.en.A(0));
+            Assert.IsType<UK>(model);
+            WI.VI root = model.to.Single();
+            Assert.Equal(new[] { 2, 4 }, new[] { model.tn.Count, model.tn[1].ua });
+            Assert.Equal(new object[] { "root", 0.5f, 7f, 9f, 3 }, new object[] { root.ud, root.A, root.ub.J, root.ub.L, root.uc });
+        }
+
+        // One vertex of four values, read as resources are (big-endian): signed bytes, a signed
+        // 10:10:10:2 pack, an unsigned 11:11:10 pack and two halves.
+        [Fact]
+        public void Vertex_DecodesPackedSignedAndHalfValues()
+        {
+            var data = new MemoryStream();
+            data.Write(new byte[] { 0x7F, 0x81, 0, 0x40 }, 0, 4);
+            foreach (uint packed in new[] { 511u | 513u << 10 | 1u << 30, 2047u | 1023u << 22 })
+                data.Write(Big(BitConverter.GetBytes(packed)), 0, 4);
+            data.Write(new byte[] { 0x3C, 0, 0xC0, 0 }, 0, 4);
+            data.Position = 0;
+            var format = new System.Xml.XmlDocument();
+            format.LoadXml("<format uq14440=\"1\" uq2182=\"packed\">" + string.Concat(
+                new[] { "Int8_N4", "DecN4", "UHenDN3", "Float16_2" }.Select((type, i) =>
+                    "<value uq4791=\"" + (4 * i).ToString("X") + "\" uq18064=\"0\" uq14440=\"" + type + "\" uq18152=\"v" + i + "\" uq18163=\"0\" />")) + "</format>");
+
+            var vertex = new Vertex(new TO(data, CC.B), format.DocumentElement);
+            Assert.Equal(new[] { 1f, -1f, 0f, 64 / 127f, 1f, -1f, 0f, 1f, 1f, 0f, 1f, 1f, -2f },
+                vertex.Values.SelectMany(v => new[] { v.Data.X, v.Data.Y, v.Data.Z, v.Data.W }).Take(11)
+                    .Concat(new[] { vertex["v3"].Data.X, vertex["v3"].Data.Y }));
         }
 
         [Fact]
@@ -198,7 +332,7 @@ namespace A.Tests
         }
 
         // A package whose entry holds one record: 16-bit id (big-endian), end offset, then the body.
-        static UJ Package(string name, int recordId)
+        static UJ Package(int recordId)
         {
             var body = new MemoryStream();
             var w = new BinaryWriter(body);
@@ -207,29 +341,14 @@ namespace A.Tests
             foreach (int v in new[] { 1, 2, 3 }) w.Write(v);
             foreach (float v in new[] { -1f, -2f, -3f, 1f, 2f, 3f, 0.5f, 0.25f, 0.125f }) w.Write(v);
             byte[] record = body.ToArray();
-            byte[] title = Encoding.UTF8.GetBytes("scene");
-            int offset = 4 + 12 + 4 + title.Length;
-            BitConverter.GetBytes(offset + record.Length).CopyTo(record, 2);
-
-            string path = Path.Combine(Folder, name + ".exe");
-            Directory.CreateDirectory(Folder);
-            using (var file = new BinaryWriter(File.Create(path)))
-            {
-                file.Write(1);
-                file.Write((int)TagType.Scene);
-                file.Write(offset);
-                file.Write(record.Length);
-                file.Write(title.Length);
-                file.Write(title);
-                file.Write(record);
-            }
-            return new UJ(path);
+            BitConverter.GetBytes(4 + 16 + "scene".Length + record.Length).CopyTo(record, 2);
+            return new UJ(Files.Package(((int)TagType.Scene, "scene", record)));
         }
 
         [Fact]
         public void PackageModelRecord_ReadsIdsBoundsAndOffset()
         {
-            UJ package = Package("package", 8194);
+            UJ package = Package(8194);
             package.ux.A((long)package.Entries[0].A);
 
             var record = new RM(package.ux);
@@ -244,7 +363,7 @@ namespace A.Tests
             MB map = Open(new MapImage(0), "empty");
             Assert.Null(map.en.A(7));
 
-            UJ package = Package("wrong-record", 8450);
+            UJ package = Package(8450);
             package.ux.A((long)package.Entries[0].A);
             Assert.Throws<InvalidOperationException>(() => new RM(package.ux));
         }
