@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Xml.Serialization;
@@ -15,6 +16,31 @@ namespace A
         public string D = "";
 
         public HP adp;
+
+        /// <summary>The format bitmaps are saved in.</summary>
+        public IL ads;
+
+        /// <summary>The format geometry is exported in (the previews' default OBJ).</summary>
+        public JL adt = JL.C;
+
+        /// <summary>The format sounds are saved in.</summary>
+        public KL adu;
+
+        /// <summary>The previews' background colour.</summary>
+        [XmlIgnore]
+        public Color adq;
+
+        /// <summary>The scene preview's scale for a map's scene and a package's, in percent.</summary>
+        public int adv = 100, adw = 100;
+
+        /// <summary>The folder the geometry exporters' texture dialog starts in.</summary>
+        public string B = "";
+
+        /// <summary>The plugin folder of the meta viewer (Plugins beside the program).</summary>
+        public string C = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins");
+
+        /// <summary>The space-separated permutation names that are checked and shown.</summary>
+        public string E = "";
 
         public GP()
         {

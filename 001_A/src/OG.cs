@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Adjutant.Library.Definitions;
 
 namespace A
 {
-    /// <summary>The tab content for one opened file: the map's tags or the package's entries.</summary>
+    /// <summary>
+    /// The tab content for one opened file: the map's tags or the package's entries, the tag viewer YN
+    /// showing the selected one, and under them the log YN writes to.
+    /// </summary>
     public class OG : UserControl
     {
         /// <summary>The filter list: when it holds anything, only these classes (or entry types) are listed.</summary>
@@ -20,6 +24,8 @@ namespace A
         private MB Map;
         private UJ Package;
         private TreeView Tree;
+        private YN Viewer;
+        private KJ Log;
 
         public OG(GP settings)
         {
@@ -27,13 +33,53 @@ namespace A
             Tree = new TreeView();
             Tree.Dock = DockStyle.Fill;
             Tree.HideSelection = false;
+            Tree.AfterSelect += Tree_AfterSelect;
             Controls.Add(Tree);
+            Controls.Add(new Splitter { Dock = DockStyle.Right });
+            Log = new KJ { Dock = DockStyle.Bottom, Height = 120 };
+            Controls.Add(Log);
+        }
+
+        /// <summary>
+        /// Shows the selected tag or package entry in the viewer. The file's one viewer is made on the
+        /// first selection, on the window's thread (files load on pool threads), between the list and the log.
+        /// </summary>
+        private void Tree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (Viewer == null && e.Node.Tag != null)
+            {
+                Viewer = new YN(Settings, Log);
+                Viewer.Dock = DockStyle.Right;
+                Controls.Add(Viewer);
+                Controls.SetChildIndex(Viewer, 2);
+            }
+            if (e.Node.Tag is MB.JB)
+                Call(() => Viewer.A(Map, (MB.JB)e.Node.Tag));
+            else if (e.Node.Tag is UJ.SJ)
+                Call(() => Viewer.A(Package, (UJ.SJ)e.Node.Tag));
+        }
+
+        /// <summary>
+        /// Runs a viewer call. Where the viewer's WPF previews can't be loaded (WPF isn't there under
+        /// Mono), its calls stop at once: the log says so and the list goes on working.
+        /// </summary>
+        private void Call(Action call)
+        {
+            try
+            {
+                call();
+            }
+            catch (TypeLoadException e)
+            {
+                Log.A(e.Message);
+            }
         }
 
         /// <summary>Opens a map and lists its tags, by class or, with byPath, by their path.</summary>
         public void A(string path, bool byPath)
         {
-            Map = new MB(path);
+            // FQ is the map that also keeps the sound packages GI opens beside it.
+            Map = new FQ(path);
             qu = true;
             A(byPath);
         }
@@ -72,10 +118,16 @@ namespace A
             nodes.Add(parts[parts.Length - 1]).Tag = item;
         }
 
-        /// <summary>Closes the file and clears the list.</summary>
+        /// <summary>Closes the file and clears the list; the viewer is let go (YN.A()), the next file gets a new one.</summary>
         public void B()
         {
             Tree.Nodes.Clear();
+            if (Viewer != null)
+            {
+                Call(Viewer.A);
+                Controls.Remove(Viewer);
+                Viewer = null;
+            }
             if (Map != null)
                 Map.ek.Close();
             if (Package != null)

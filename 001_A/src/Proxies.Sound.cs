@@ -43,7 +43,7 @@ namespace A
     internal static class LCB { public static void A(Label label, ContentAlignment alignment) { label.TextAlign = alignment; } }
     internal static class YR { public static void A(ContainerControl c, SizeF size) { c.AutoScaleDimensions = size; } }
     internal static class XR { public static void A(ContainerControl c, AutoScaleMode mode) { c.AutoScaleMode = mode; } }
-    internal static class WR { public static Control.ControlCollection A(Control c) { return c.Controls; } }
+    internal static class WR { public static Control.ControlCollection A(Control c) { return c.Controls; } public static Control.ControlCollection B(Control c) { return c.Controls; } }
     internal static class VR { public static void A(Control.ControlCollection controls, Control c) { controls.Add(c); } }
     internal static class YAC { public static void A(UserControl c, EventHandler handler) { c.Load += handler; } }
 

@@ -3,9 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Adjutant.Library.S3D;
-using Adjutant.Library.Resources;
 using System.Windows.Forms;
-using Adjutant.Library.Imaging;
 using N = Adjutant.ModelImport.Edit;
 using EF = Adjutant.Forms.ScenarioStructureBSPConverterForm;
 
@@ -142,6 +140,10 @@ namespace Adjutant.Library.Definitions
 
             Cache = WindowManager;
             CacheTag = Panel;
+
+            // A package entry put its viewer on MetaPage; the meta viewer goes back.
+            GLB.A(WR.B(MetaPage));
+            VR.A(WR.B(MetaPage), MetaViewer);
 
             // Cleared before any load so a tab change reloads its content for the new tag.
             MetaLoaded = false;
@@ -347,8 +349,8 @@ namespace Adjutant.Library.Definitions
         }
 
         /// <summary>
-        /// Shows a package tag. PackageViewer takes over MetaPage, and Cache and CacheTag keep
-        /// whatever the last cache call set.
+        /// Shows a package tag. PackageViewer takes over MetaPage, and Cache and CacheTag are
+        /// cleared, so the tabs load the package's pages.
         /// </summary>
         public void A(UJ File, UJ.SJ Tag)
         {
@@ -387,6 +389,8 @@ namespace Adjutant.Library.Definitions
 
             Package = File;
             PackageTag = Tag;
+            Cache = null;
+            CacheTag = null;
 
             MetaLoaded = false;
             DataLoaded = false;
@@ -398,7 +402,8 @@ namespace Adjutant.Library.Definitions
             // Package scenes take their percentage from adw; cache scenes use adv.
             ScenePreview.np = Settings.adw / 100.0f;
 
-            // Only texture types get a data page; every type loses the preview page here.
+            // Only texture types get a data page; only templates and scenes keep the preview page,
+            // whose tab loads them (Tabs_SelectedIndexChanged).
             switch (PackageTag.vc)
             { 
                 case TagType.Textures:
@@ -416,6 +421,15 @@ namespace Adjutant.Library.Definitions
                         BitmapExtractor.A(Package, PackageTag);
                         DataLoaded = true;
                     }
+                    break;
+                case TagType.Templates:
+                case TagType.Scene:
+                    UPB.A(VPB.A(Tabs), DataPage);
+                    if (!WJC.A(VPB.A(Tabs), PreviewPage))
+                    {
+                        VJC.A(VPB.A(Tabs), PreviewPage);
+                    }
+                    PackageViewer.B(Package, PackageTag);
                     break;
                 default:
                     UPB.A(VPB.A(Tabs), PreviewPage);
@@ -471,11 +485,14 @@ namespace Adjutant.Library.Definitions
             }
             else if (RPB.A(Tabs) == DataPage)
             {
-                // The package path runs only while nothing is loaded. Otherwise the cache class
-                // decides, and a class not listed leaves DataLoaded unchanged.
-                if (Cache == null && !DataLoaded)
+                // A package loads its entry once; for a cache tag the class decides, and a class
+                // not listed leaves DataLoaded unchanged.
+                if (Cache == null)
                 {
-                    BitmapExtractor.A(Package, PackageTag);
+                    if (!DataLoaded)
+                    {
+                        BitmapExtractor.A(Package, PackageTag);
+                    }
                     DataLoaded = true;
                 }
                 else
