@@ -60,22 +60,43 @@ namespace A
             save.Enabled = bitmap.st.Count > 0;
         }
 
+        UJ package;
+
+        UJ.SJ texture;
+
+        /// <summary>Shows a package texture (WN): its size and format.</summary>
+        public void A(UJ package, UJ.SJ tag)
+        {
+            this.package = package;
+            texture = tag;
+            map = null;
+            label.Text = tag.vb;
+            entries.Items.Clear();
+            WN header = new WN(package, tag);
+            entries.Items.Add("0: " + header.tb + "x" + header.tc + " " + header.tg);
+            save.Enabled = true;
+        }
+
         void OnSaveClick(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = string.Join("|", Array.ConvertAll(Enum.GetNames(typeof(IL)), name => name + " Files|*." + name.ToLower()));
             dialog.FilterIndex = (int)dr + 1;
-            dialog.FileName = Path.GetFileName(tag.fk.Replace('\\', Path.DirectorySeparatorChar));
+            dialog.FileName = map != null ? Path.GetFileName(tag.fk.Replace('\\', Path.DirectorySeparatorChar)) : texture.vb;
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
+            object item = map != null ? (object)tag : texture;
             try
             {
-                A(Path.ChangeExtension(dialog.FileName, null), map, tag, (IL)(dialog.FilterIndex - 1), true);
-                Saved(this, tag);
+                if (map != null)
+                    A(Path.ChangeExtension(dialog.FileName, null), map, tag, (IL)(dialog.FilterIndex - 1), true);
+                else
+                    A(dialog.FileName, package, texture, (IL)(dialog.FilterIndex - 1));
+                Saved(this, item);
             }
             catch (Exception ex)
             {
-                Failed(this, tag, ex);
+                Failed(this, item, ex);
             }
         }
 
@@ -95,21 +116,34 @@ namespace A
                 if (!overwrite && File.Exists(file))
                     continue;
                 NI.KI entry = bitmap.st[i];
-                byte[] data = Data(map, entry);
-                if (format == IL.DDS)
+                Save(file, entry, Data(map, entry), format);
+            }
+        }
+
+        /// <summary>An entry's stored pixels as a file of the format: DDS as stored, behind its header; PNG or BMP decoded.</summary>
+        static void Save(string file, NI.KI entry, byte[] data, IL format)
+        {
+            if (format == IL.DDS)
+            {
+                using (BinaryWriter writer = new BinaryWriter(File.Create(file)))
                 {
-                    using (BinaryWriter writer = new BinaryWriter(File.Create(file)))
-                    {
-                        new DdsHeader(entry).Write(writer);
-                        writer.Write(data);
-                    }
-                }
-                else
-                {
-                    using (Bitmap image = Decode(entry, data))
-                        image.Save(file, format == IL.PNG ? ImageFormat.Png : ImageFormat.Bmp);
+                    new DdsHeader(entry).Write(writer);
+                    writer.Write(data);
                 }
             }
+            else
+            {
+                using (Bitmap image = Decode(entry, data))
+                    image.Save(file, format == IL.PNG ? ImageFormat.Png : ImageFormat.Bmp);
+            }
+        }
+
+        /// <summary>Saves a package texture (its DataSize() bytes at DataOffset) to file in the format.</summary>
+        public static void A(string file, UJ package, UJ.SJ tag, IL format)
+        {
+            WN header = new WN(package, tag);
+            package.ux.A((long)header.DataOffset);
+            Save(file, header, package.ux.ReadBytes(header.DataSize()), format);
         }
 
         /// <summary>

@@ -66,6 +66,7 @@ namespace A
             tree.Nodes.Clear();
             view.Reset();
             scene = null;
+            packageScene = null;
         }
 
         /// <summary>Shows a scene tag: its geometry loaded, every part with a section listed and checked.</summary>
@@ -101,6 +102,8 @@ namespace A
         {
             view.Reset();
             Model3DGroup group = new Model3DGroup { Transform = new ScaleTransform3D(np, np, np) };
+            if (packageScene != null)
+                DrawPackage(group);
             ForChecked((region, index) =>
             {
                 WI geometry = scene.Geometry;
@@ -153,14 +156,18 @@ namespace A
             dialog.FilterIndex = (int)no + 1;
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
+            object item = packageScene != null ? (object)entry : tag;
             try
             {
-                O.A(dialog.FileName, map, scene.Geometry, (JL)(dialog.FilterIndex - 1), regions, instances);
-                Exported(this, tag);
+                if (packageScene != null)
+                    ExportPackage(dialog.FileName);
+                else
+                    O.A(dialog.FileName, map, scene.Geometry, (JL)(dialog.FilterIndex - 1), regions, instances);
+                Exported(this, item);
             }
             catch (Exception ex)
             {
-                Failed(this, tag, ex);
+                Failed(this, item, ex);
             }
         }
     }

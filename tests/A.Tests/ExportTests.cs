@@ -204,5 +204,24 @@ namespace A.Tests
             eb.A(map, map.en.A(3));
             Assert.Equal(new object[] { "0: 4x4 DXT1" }, eb.Controls.OfType<ListBox>().Single().Items.Cast<object>());
         }
+
+        // A package texture (WN, header with its marker, 4x4 DXT1) as YN shows it, and saved.
+        [Fact]
+        public void BitmapExtractor_ShowsAndSavesAPackageTexture()
+        {
+            var header = new MemoryStream();
+            var w = new BinaryWriter(header);
+            w.Write(new byte[6]); w.Write(1346978644); w.Write(new byte[6]); w.Write(4); w.Write(4);
+            w.Write(new byte[4]); w.Write(0); w.Write(new byte[6]); w.Write(12); w.Write(new byte[16]); w.Write(RedDxt1);
+            var package = new UJ(Files.Package(((int)Adjutant.Library.S3D.TagType.Textures, "rock", header.ToArray())));
+            var eb = new EB();
+            eb.A(package, package.Entries[0]);
+            Assert.Equal(new object[] { "0: 4x4 DXT1" }, eb.Controls.OfType<ListBox>().Single().Items.Cast<object>());
+
+            string file = Files.Temp("rock.png");
+            EB.A(file, package, package.Entries[0], IL.PNG);
+            using (var image = new Bitmap(file))
+                Assert.Equal(Color.Red.ToArgb(), image.GetPixel(0, 0).ToArgb());
+        }
     }
 }

@@ -32,13 +32,15 @@ namespace Adjutant.ModelImport
     /// <summary>What the package writer takes: a template model.</summary>
     public interface IPakModel
     {
-        XN Template { get; }
+        UM Template { get; }
     }
 
     /// <summary>A template model entry as the preview reads it, over XN and its objects (XM).</summary>
     public sealed class PakModel : IPakModel
     {
-        public XN Template { get; private set; }
+        public readonly XN Template;
+
+        UM IPakModel.Template { get { return Template; } }
 
         public readonly List<PakNode> Nodes = new List<PakNode>();
 
