@@ -17,6 +17,7 @@ namespace A.Tests
         public void MapFromTheCommandLineOpensInATabListingItsTagsByClass()
         {
             string map = Files.Map(12, Tags, "default");
+            System.IO.File.Copy(map, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "map.lst"), true);
             Ui.Run(() =>
             {
                 CG cg = new CG(new[] { map });
@@ -52,9 +53,27 @@ namespace A.Tests
         }
 
         [Fact]
+        public void NewPlaylistListsOnlyTheFilteredClassesAndSavePlaylistClosesTheTab()
+        {
+            string map = Files.Map(12, Tags);
+            Ui.Run(() =>
+            {
+                CG cg = new CG(new[] { map });
+                Ui.Until(() => Ui.Tabs(cg).TabCount == 1 && Ui.Status(cg) == "Ready");
+                cg.md.D = "mode";
+                Ui.Item(cg, "&File", "New playlist").PerformClick();
+                Assert.Equal(new[] { "mode" }, Ui.Tree(cg).Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Ui.Item(cg, "&File", "Save playlist").PerformClick();
+                Assert.Equal(0, Ui.Tabs(cg).TabCount);
+                cg.Dispose();
+            });
+        }
+
+        [Fact]
         public void PackageOpensAndListsItsEntries()
         {
             string package = Files.Package((2, "strings\\english", new byte[] { 104, 105 }), (5, "models\\crate", new byte[8]));
+            System.IO.File.Copy(package, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "package.exe"), true);
             Ui.Run(() =>
             {
                 CG cg = new CG(new[] { package });
@@ -64,6 +83,30 @@ namespace A.Tests
                 UJ.SJ entry = (UJ.SJ)tree.Nodes[0].Nodes[0].Tag;
                 Assert.Equal("strings\\english", entry.vb);
                 Assert.Equal(2, entry.B);
+                cg.Dispose();
+            });
+        }
+
+        [Fact]
+        public void AboutShowsTheVersion()
+        {
+            Ui.Run(() =>
+            {
+                CG cg = new CG(new string[0]);
+                string about = null;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    NG shown = Application.OpenForms.OfType<NG>().FirstOrDefault();
+                    if (shown == null)
+                        return;
+                    about = string.Join("|", shown.Controls.Cast<Control>().Select(c => c.Text));
+                    shown.Close();
+                };
+                timer.Start();
+                Ui.Item(cg, "Support", "About").PerformClick();
+                timer.Stop();
+                Assert.Equal("YSFJukeBox " + cg.MainMenuStrip.Items.Cast<ToolStripItem>().Last().Text + "|OK", about);
                 cg.Dispose();
             });
         }

@@ -23,28 +23,12 @@ namespace A.Tests
         /// <summary>A map of the given version; tags are (class, path, meta offset).</summary>
         public static string Map(int version, (string cls, string path, int meta)[] tags, params string[] strings)
         {
-            string path = Temp("map.lst");
-            MemoryStream table = new MemoryStream();
-            BinaryWriter t = new BinaryWriter(table);
+            var image = new MapImage(version);
             foreach (var tag in tags)
-            {
-                t.Write(Encoding.ASCII.GetBytes(tag.cls));
-                t.Write(tag.meta);
-                Text(t, tag.path);
-            }
-            using (BinaryWriter w = new BinaryWriter(File.Create(path)))
-            {
-                w.Write(version);
-                w.Write(0);
-                w.Write(tags.Length);
-                w.Write(24);
-                w.Write(strings.Length);
-                w.Write(24 + (int)table.Length);
-                w.Write(table.ToArray());
-                foreach (string s in strings)
-                    Text(w, s);
-            }
-            return path;
+                image.TagAt(tag.cls, tag.path, tag.meta);
+            foreach (string s in strings)
+                image.String(s);
+            return image.Save(Temp("map.lst"));
         }
 
         /// <summary>A package; entries are (type, name, data).</summary>

@@ -64,7 +64,12 @@ namespace A.Tests
         /// <summary>Adds a tag whose meta has the given size; the result is its meta offset.</summary>
         public int Tag(string classCode, string name, int size)
         {
-            int meta = Alloc(size);
+            return TagAt(classCode, name, Alloc(size));
+        }
+
+        /// <summary>Adds a tag whose meta is at the given offset.</summary>
+        public int TagAt(string classCode, string name, int meta)
+        {
             tags.Add(Tuple.Create(classCode, meta, name));
             return meta;
         }
@@ -84,7 +89,6 @@ namespace A.Tests
 
         public string Save(string path)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
             using (BinaryWriter w = new BinaryWriter(File.Create(path)))
             {
                 w.Write(new byte[BodyStart]);
