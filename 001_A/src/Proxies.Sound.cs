@@ -37,7 +37,6 @@ namespace A
     internal static class ZR { public static void A(ToolStripItem item, EventHandler handler) { item.Click += handler; } }
     internal static class PS { public static void A(Control c, EventHandler handler) { c.Click += handler; } }
     internal static class QS { public static void A(ButtonBase button, bool value) { button.UseVisualStyleBackColor = value; } }
-    internal static class HS { public static void A(Control control, string text) { control.Text = text; } }
     internal static class MDB { public static void A(Control c, bool value) { c.AutoSize = value; } }
     internal static class QT { public static void A(Control c, bool value) { c.Enabled = value; } public static void B(Control c, bool value) { c.Visible = value; } }
     internal static class LCB { public static void A(Label label, ContentAlignment alignment) { label.TextAlign = alignment; } }
@@ -57,22 +56,14 @@ namespace A
     internal static class WYB { public static void A(ListBox list, int index, bool value) { list.SetSelected(index, value); } }
 
     // Dialogs, message box, player.
-    internal static class DAB { public static SaveFileDialog A() { return new SaveFileDialog(); } }
     internal static class TYB { public static void A(SaveFileDialog dialog, bool value) { dialog.OverwritePrompt = value; } }
-    internal static class YZ { public static void A(FileDialog dialog, string name) { dialog.FileName = name; } }
-    internal static class CAB { public static void A(FileDialog dialog, string filter) { dialog.Filter = filter; } }
-    internal static class VZ { public static string A(FileDialog dialog) { return dialog.FileName; } }
-    internal static class XZ { public static DialogResult A(CommonDialog dialog) { return dialog.ShowDialog(); } }
     internal static class BRB { public static DialogResult A(string text) { return MessageBox.Show(text); } }
     internal static class UYB { public static void A(SoundPlayer player) { player.Play(); } }
     internal static class VYB { public static void A(SoundPlayer player) { player.Stop(); } }
 
     // Strings, paths, files, exceptions.
     internal static class VVB { public static string A(string path) { return Path.GetFileName(path); } }
-    internal static class QBB { public static string A(string path) { return Path.GetFileNameWithoutExtension(path); } }
     internal static class LZB { public static string A(string path) { return Path.GetExtension(path); } }
-    internal static class AAB { public static int A(string s, string value) { return s.LastIndexOf(value); } }
-    internal static class ZZ { public static string A(string s, int start) { return s.Substring(start); } }
     internal static class TFB { public static string A(string[] parts) { return string.Concat(parts); } }
     internal static class UT { public static string A(Exception e) { return e.Message; } }
     internal static class IY { public static bool A(string path) { return File.Exists(path); } }
@@ -97,7 +88,6 @@ namespace A
     internal static class QGC { public static bool A(Dictionary<uint, WO> banks, uint id, out WO bank) { return banks.TryGetValue(id, out bank); } }
     internal static class PGC { public static IEnumerator<uint> A(IEnumerable<uint> ids) { return ids.GetEnumerator(); } }
     internal static class OGC { public static uint A(IEnumerator<uint> e) { return e.Current; } }
-    internal static class DU { public static bool A(IEnumerator e) { return e.MoveNext(); } }
 
     // The bank objects and package files.
     internal static class FAC { public static EC A(YM<EC> e) { return e.File; } }
