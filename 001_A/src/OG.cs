@@ -33,7 +33,8 @@ namespace A
         /// <summary>Opens a map and lists its tags, by class or, with byPath, by their path.</summary>
         public void A(string path, bool byPath)
         {
-            Map = new MB(path);
+            // FQ: an MB that also keeps the sound packages, which GI opens for Halo 4 maps.
+            Map = new FQ(path);
             qu = true;
             A(byPath);
         }
