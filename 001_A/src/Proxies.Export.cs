@@ -43,4 +43,14 @@ namespace A
     internal static class HCB { public static void A(FolderBrowserDialog dialog, string text) { dialog.Description = text; } }
     internal static class GCB { public static string A(FolderBrowserDialog dialog) { return dialog.SelectedPath; } }
     internal static class FCB { public static bool A(WaitCallback callback, object state) { return ThreadPool.QueueUserWorkItem(callback, state); } }
+    internal static class DU { public static bool A(IEnumerator e) { return e.MoveNext(); } }
+    internal static class HS { public static void A(Control control, string text) { control.Text = text; } }
+    internal static class ZZ { public static string A(string s, int start) { return s.Substring(start); } }
+    internal static class AAB { public static int A(string s, string value) { return s.LastIndexOf(value); } }
+    internal static class QBB { public static string A(string path) { return Path.GetFileNameWithoutExtension(path); } }
+    internal static class DAB { public static SaveFileDialog A() { return new SaveFileDialog(); } }
+    internal static class CAB { public static void A(FileDialog dialog, string filter) { dialog.Filter = filter; } }
+    internal static class YZ { public static void A(FileDialog dialog, string name) { dialog.FileName = name; } }
+    internal static class VZ { public static string A(FileDialog dialog) { return dialog.FileName; } }
+    internal static class XZ { public static DialogResult A(CommonDialog dialog) { return dialog.ShowDialog(); } }
 }

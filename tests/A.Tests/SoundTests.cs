@@ -11,7 +11,7 @@ using Xunit;
 
 namespace A.Tests
 {
-    public class SoundTests
+    public class SoundTests : IDisposable
     {
         const uint Event = 7, OtherEvent = 8, Bank = 100, Loose = 200;
         static readonly short[] Samples = { 1, -2, 300 };
@@ -65,7 +65,7 @@ namespace A.Tests
             var m = new MapImage(12);
             int meta = m.Tag("snd!", "sound\\blip", 8);
             m.Int(meta, (int)Event, (int)OtherEvent);
-            string path = m.Save(Path.Combine(Reflect.Temp(""), "map.lst"));
+            string path = m.Save(Files.Temp("map.lst"));
             byte[] hirc = BE(5, Obj(4, withEvent ? Event : 9, Ids(10)), Obj(3, 10, BE((byte)GC.E, 20u)),
                 Obj(5, 20, BE(1, 5u, (byte)0, (short)1, 6u, 7u, Ids(30, 40))), Obj(1, 30, BE(0, Rifx("WAVE", 1, Pcm()).Length)),
                 Obj(2, 40, BE(Loose, Loose)));
@@ -76,9 +76,14 @@ namespace A.Tests
             return new FQ(path);
         }
 
-        static T Shown<T>(T control) where T : Control
+        readonly List<Form> forms = new List<Form>();
+
+        public void Dispose() { forms.ForEach(f => f.Dispose()); }
+
+        T Shown<T>(T control) where T : Control
         {
             var form = new Form();
+            forms.Add(form);
             form.Controls.Add(control);
             form.Show();
             return control;
@@ -207,7 +212,7 @@ namespace A.Tests
             Assert.Equal("dpds", Encoding.ASCII.GetString(xwma, 38, 4));
             Assert.Equal(new[] { 8, 5, 6 }, new[] { 42, 46, 50 }.Select(i => BitConverter.ToInt32(xwma, i)));
             Assert.Equal(new byte[] { 100, 97, 116, 97, 2, 0, 0, 0, 1, 2 }, xwma.Skip(54));
-            Assert.Equal("XWMAuq15438", Assert.Throws<Exception>(() => new GI().A(Reflect.Temp(""), map, map.en[0], KL.WAV, true)).Message);
+            Assert.Equal("XWMAuq15438", Assert.Throws<Exception>(() => new GI().A(Files.Temp("out"), map, map.en[0], KL.WAV, true)).Message);
 
             // A RIFX file of another form has no format.
             map = Halo4(Rifx("ABCD", 1, Pcm()));
