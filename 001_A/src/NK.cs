@@ -5,26 +5,17 @@ namespace A
     /// </summary>
     public abstract class NK : WI
     {
-        public sealed class LK : WI.UI
+        public sealed class LK : RenderModelV5.BoundsV5
         {
-            public LK(MB cache, int address)
+            public LK(MB cache, int address) : base(cache, address)
             {
-                TO reader = cache.ek;
-                reader.A((long)address);
-                this.A = new MO(LR.A(reader), LR.A(reader));
-                this.B = new MO(LR.A(reader), LR.A(reader));
-                this.C = new MO(LR.A(reader), LR.A(reader));
-                reader.A((long)(address + 64));
-                this.ua = GR.A(reader);
             }
         }
 
-        public sealed class MK : WI.VI
+        public sealed class MK : RenderModelV5.NodeV5
         {
-            public MK(MB cache, int address)
+            public MK(MB cache, int address) : base(cache, address)
             {
-                cache.ek.A((long)address);
-                this.ud = cache.eo.A(ER.A(cache.ek));
             }
         }
     }

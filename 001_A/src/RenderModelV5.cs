@@ -8,7 +8,7 @@ namespace A
 	/// </summary>
 	public class RenderModelV5 : RenderModelV4
 	{
-		public sealed class BoundsV5 : WI.UI
+		public class BoundsV5 : WI.UI
 		{
 			public BoundsV5(MB cache, int address)
 			{
@@ -26,7 +26,7 @@ namespace A
 		/// Only ud comes from the 4-byte node entry; the model constructor fills the rest from
 		/// layout data.
 		/// </summary>
-		public sealed class NodeV5 : WI.VI
+		public class NodeV5 : WI.VI
 		{
 			public NodeV5(MB cache, int address)
 			{
