@@ -254,9 +254,9 @@ namespace A
     }
 
     /// <summary>A container: the info block (JN), then the ids of its children (as S stores its segments).</summary>
-    public sealed class DC : B
+    public abstract class ContainerObject : B
     {
-        public DC(TO reader, uint id)
+        protected ContainerObject(TO reader, uint id)
         {
             ID = id;
             Info = new JN(reader);
@@ -269,76 +269,38 @@ namespace A
 
         public uint[] ChildIDs { get; private set; }
 
-        public void A(BK visitor)
-        {
-            visitor.A(this);
-        }
+        public abstract void A(BK visitor);
+    }
+
+    public sealed class DC : ContainerObject
+    {
+        public DC(TO reader, uint id) : base(reader, id) { }
+
+        public override void A(BK visitor) { visitor.A(this); }
     }
 
     /// <summary>A container stored as DC is.</summary>
-    public sealed class PP : B
+    public sealed class PP : ContainerObject
     {
-        public PP(TO reader, uint id)
-        {
-            ID = id;
-            Info = new JN(reader);
-            ChildIDs = WO.Ids(reader);
-        }
+        public PP(TO reader, uint id) : base(reader, id) { }
 
-        public uint ID { get; private set; }
-
-        public JN Info { get; private set; }
-
-        public uint[] ChildIDs { get; private set; }
-
-        public void A(BK visitor)
-        {
-            visitor.A(this);
-        }
+        public override void A(BK visitor) { visitor.A(this); }
     }
 
     /// <summary>A container stored as DC is.</summary>
-    public sealed class EG : B
+    public sealed class EG : ContainerObject
     {
-        public EG(TO reader, uint id)
-        {
-            ID = id;
-            Info = new JN(reader);
-            ChildIDs = WO.Ids(reader);
-        }
+        public EG(TO reader, uint id) : base(reader, id) { }
 
-        public uint ID { get; private set; }
-
-        public JN Info { get; private set; }
-
-        public uint[] ChildIDs { get; private set; }
-
-        public void A(BK visitor)
-        {
-            visitor.A(this);
-        }
+        public override void A(BK visitor) { visitor.A(this); }
     }
 
     /// <summary>A container stored as DC is.</summary>
-    public sealed class DG : B
+    public sealed class DG : ContainerObject
     {
-        public DG(TO reader, uint id)
-        {
-            ID = id;
-            Info = new JN(reader);
-            ChildIDs = WO.Ids(reader);
-        }
+        public DG(TO reader, uint id) : base(reader, id) { }
 
-        public uint ID { get; private set; }
-
-        public JN Info { get; private set; }
-
-        public uint[] ChildIDs { get; private set; }
-
-        public void A(BK visitor)
-        {
-            visitor.A(this);
-        }
+        public override void A(BK visitor) { visitor.A(this); }
     }
 
     /// <summary>When a state change takes effect (R); the code names none of its values.</summary>
