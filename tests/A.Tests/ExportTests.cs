@@ -223,5 +223,13 @@ namespace A.Tests
             using (var image = new Bitmap(file))
                 Assert.Equal(Color.Red.ToArgb(), image.GetPixel(0, 0).ToArgb());
         }
+        // Face format 3 is a list; any other a strip, every second triangle turned, repeated indices dropped.
+        [Fact]
+        public void TriangleList_FromAListOrAStrip()
+        {
+            int[] indices = { 9, 0, 1, 2, 3, 3, 4 };
+            Assert.Equal(new[] { 0, 1, 2 }, ModelFunctions.GetTriangleList(indices, 1, 3, 3));
+            Assert.Equal(new[] { 0, 1, 2, 1, 3, 2 }, ModelFunctions.GetTriangleList(indices, 1, 6, 5));
+        }
     }
 }
