@@ -324,7 +324,11 @@ namespace Adjutant.ModelImport {
                 if (group != null) group.Children.Clear();
             modelLookup.Clear();
             sectionLookup.Clear();
+            pakLookup.Clear();
             Materials.Clear();
+            // The next load sets only its own source, so neither the cache nor the package of the
+            // last one may decide Load_Click's branch.
+            cache = null; tag = null; pak = null; pakTag = null;
             GC.Collect();
         }
         #endregion
