@@ -57,8 +57,8 @@ namespace A.Tests
 
         /// <summary>
         /// A Halo 4 map with the sound tag "sound\blip" (event ids 7, 8) and its two packages: a bank whose event
-        /// reaches, through an action and a container (with a state group), a sound in the bank and a loose file
-        /// of the second package; the loose file's body is given.
+        /// reaches, through an action and three containers (AN, S, DC with a state group), a sound in the bank and a
+        /// loose file of the second package; the loose file's body is given.
         /// </summary>
         static FQ Halo4(byte[] loose, bool withEvent = true)
         {
@@ -66,8 +66,9 @@ namespace A.Tests
             int meta = m.Tag("snd!", "sound\\blip", 8);
             m.Int(meta, (int)Event, (int)OtherEvent);
             string path = m.Save(Files.Temp("map.lst"));
-            byte[] hirc = BE(5, Obj(4, withEvent ? Event : 9, Ids(10)), Obj(3, 10, BE((byte)GC.E, 20u)),
-                Obj(5, 20, BE(1, 5u, (byte)0, (short)1, 6u, 7u, Ids(30, 40))), Obj(1, 30, BE(0, Rifx("WAVE", 1, Pcm()).Length)),
+            byte[] hirc = BE(7, Obj(4, withEvent ? Event : 9, Ids(10)), Obj(3, 10, BE((byte)GC.E, 20u)),
+                Obj(6, 20, BE(0, new byte[13], Ids(21))), Obj(8, 21, BE(0, Ids(22))),
+                Obj(5, 22, BE(1, 5u, (byte)0, (short)1, 6u, 7u, Ids(30, 40))), Obj(1, 30, BE(0, Rifx("WAVE", 1, Pcm()).Length)),
                 Obj(2, 40, BE(Loose, Loose)));
             byte[] data = Rifx("WAVE", 1, Pcm());
             byte[] bank = BE("BKHD", 4, Bank, "DATA", data.Length, data, "HIRC", hirc.Length, hirc);
