@@ -4,6 +4,7 @@ namespace A
     /// A 4x3 transform, rows of three: acm acn C, D E F, G H I, and the translation J K L. The
     /// fourth column is taken as 0, 0, 0, 1.
     /// </summary>
+    [System.Serializable]
     public struct OO
     {
         public float acm, acn, C, D, E, F, G, H, I, J, K, L;
