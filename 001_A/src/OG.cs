@@ -78,7 +78,7 @@ namespace A
         /// <summary>Opens a map and lists its tags, by class or, with byPath, by their path.</summary>
         public void A(string path, bool byPath)
         {
-            // FQ is the map that also keeps the sound packages GI opens beside it.
+            // FQ: an MB that also keeps the sound packages, which GI opens for Halo 4 maps.
             Map = new FQ(path);
             qu = true;
             A(byPath);

@@ -89,6 +89,7 @@ namespace A.Tests
 
         public string Save(string path)
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             using (BinaryWriter w = new BinaryWriter(File.Create(path)))
             {
                 w.Write(new byte[BodyStart]);
