@@ -210,9 +210,9 @@ namespace A
 
     /// <summary>A reference to a sound by its id and the id of the bank that holds it; a sound that is a loose file
     /// of the package names its own id as the bank.</summary>
-    public sealed class C : B
+    public abstract class SoundReference : B
     {
-        public C(TO reader, uint id)
+        protected SoundReference(TO reader, uint id)
         {
             ID = id;
             SourceID = BR.A(reader);
@@ -225,32 +225,22 @@ namespace A
 
         public uint BankID { get; private set; }
 
-        public void A(BK visitor)
-        {
-            visitor.A(this);
-        }
+        public abstract void A(BK visitor);
+    }
+
+    public sealed class C : SoundReference
+    {
+        public C(TO reader, uint id) : base(reader, id) { }
+
+        public override void A(BK visitor) { visitor.A(this); }
     }
 
     /// <summary>The second kind of sound reference, stored as C is.</summary>
-    public sealed class AF : B
+    public sealed class AF : SoundReference
     {
-        public AF(TO reader, uint id)
-        {
-            ID = id;
-            SourceID = BR.A(reader);
-            BankID = BR.A(reader);
-        }
+        public AF(TO reader, uint id) : base(reader, id) { }
 
-        public uint ID { get; private set; }
-
-        public uint SourceID { get; private set; }
-
-        public uint BankID { get; private set; }
-
-        public void A(BK visitor)
-        {
-            visitor.A(this);
-        }
+        public override void A(BK visitor) { visitor.A(this); }
     }
 
     /// <summary>A container: the info block (JN), then the ids of its children (as S stores its segments).</summary>
