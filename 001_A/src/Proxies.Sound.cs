@@ -1,4 +1,4 @@
-// The call proxies of the sound extractor GI and the bank scanner ZM (ZM.cs): each stands for the one
+// The call proxies of the sound extractor GI and the bank scanner ZM (Physics_Modelxx.cs): each stands for the one
 // member its call sites name.
 using System;
 using System.Collections;
