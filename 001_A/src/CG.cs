@@ -426,6 +426,8 @@ namespace A
         {
             int rindex = 0;
             
+            lock (pendingTasks)
+            {
             foreach(KeyValuePair<int, string> kvp in pendingTasks)
             {
                 if (kvp.Key >= rindex)
@@ -435,6 +437,7 @@ namespace A
             }
 
             pendingTasks.Add(new KeyValuePair<int,string>(rindex, a));
+            }
 
             object dummy = Invoke(new MethodInvoker(
             delegate()
@@ -447,6 +450,9 @@ namespace A
 
         public void A(int index)
         {
+            bool noneLeft;
+            lock (pendingTasks)
+            {
             for(int i = 0; i < pendingTasks.Count; ++i)
             {
             	KeyValuePair<int,string> kvp = pendingTasks[i];
@@ -457,8 +463,10 @@ namespace A
             		break;
             	}
             }
+            noneLeft = pendingTasks.Count == 0;
+            }
 
-            if(pendingTasks.Count == 0)
+            if(noneLeft)
             {
                 object w0 = Invoke(new MethodInvoker(this.ResetStatus));
             }
@@ -470,6 +478,9 @@ namespace A
 
         public void A(int index, string b)
         {
+            bool noneLeft;
+            lock (pendingTasks)
+            {
             for(int i = 0; i < pendingTasks.Count; ++i)
             {
             	KeyValuePair<int,string> kvp = pendingTasks[i];
@@ -480,8 +491,10 @@ namespace A
             		break;
             	}
             }
+            noneLeft = pendingTasks.Count == 0;
+            }
 
-            if(pendingTasks.Count == 0)
+            if(noneLeft)
             {
                 object w1 = Invoke(new MethodInvoker(
                 delegate()
@@ -948,6 +961,7 @@ namespace A
         {
             try
             {
+                lock (pendingTasks)
                 statusMessage.Text = pendingTasks[pendingTasks.Count -1].Value;
             }
             catch 
@@ -959,6 +973,7 @@ namespace A
         
         private void ShowLastStatus()
         {
+            lock (pendingTasks)
             statusMessage.Text = pendingTasks[pendingTasks.Count -1].Value;
         }
         #endregion
