@@ -581,7 +581,11 @@ namespace Adjutant.ModelImport {
                 GeometryModel3D mesh = new GeometryModel3D(model, Materials[CurrentSubmesh.ShaderIndex]);
                 mesh.BackMaterial = Materials[CurrentSubmesh.ShaderIndex];
                 Group.Children.Add(mesh);
-            } catch (System.Exception ex) { if (!Force) throw ex; }
+            } catch (System.Exception ex) {
+                if (!Force) throw ex;
+                // An empty entry keeps submesh positions aligned for groups shared by position.
+                Group.Children.Add(new GeometryModel3D());
+            }
         }
 
         /// <summary>
@@ -745,7 +749,7 @@ namespace Adjutant.ModelImport {
             foreach (TreeNode REG in TreeProperty.Nodes) {
                 REG.Checked = false;
                 foreach (TreeNode SUB in REG.Nodes) {
-                    if (VisibilityList.Contains((SUB.Tag as RenderModel.Region.Permutation).Name)) {
+                    if (SUB.Tag is RenderModel.Region.Permutation && VisibilityList.Contains((SUB.Tag as RenderModel.Region.Permutation).Name)) {
                         REG.Checked = true;
                         SUB.Checked = true;
                     } else {
@@ -840,6 +844,7 @@ namespace Adjutant.ModelImport {
             Toolstripmenuitem_FollowSelection.Visible = searching;
             foreach (TreeNode REG in TreeProperty.Nodes) {
                 foreach (TreeNode SUB in REG.Nodes) {
+                    System.Drawing.Font oldFont = SUB.NodeFont;
                     if (SUB.Text.Contains(TextBox_SearchMarkerName.Text) && TextBox_SearchMarkerName.Text != "") {
                         SUB.ForeColor = System.Drawing.Color.Blue;
                         SUB.NodeFont = new System.Drawing.Font(TreeProperty.Font, System.Drawing.FontStyle.Underline);
@@ -847,6 +852,7 @@ namespace Adjutant.ModelImport {
                         SUB.ForeColor = System.Drawing.Color.Black;
                         SUB.NodeFont = new System.Drawing.Font(TreeProperty.Font, System.Drawing.FontStyle.Regular);
                     }
+                    if (oldFont != null) oldFont.Dispose();
                 }
             }
         }
