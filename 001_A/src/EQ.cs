@@ -135,7 +135,7 @@ namespace A
             this.objectTreeView.Nodes.Clear();
             this.fileDataTextBox.Clear();
             // B collapses this panel, so it is reopened for entries shown as a tree.
-            this.directorySplit.Panel2Collapsed = false;
+            this.directorySplit.Panel1Collapsed = false;
             TreeNode root = new TreeNode(this.model.xt) {
                 Tag = this.model,
                 ImageIndex = 7,
@@ -255,7 +255,7 @@ namespace A
             int offset = this.tag.A;
             reader.A((long) offset);
             this.fileDataTextBox.Clear();
-            this.directorySplit.Panel2Collapsed = true;
+            this.directorySplit.Panel1Collapsed = true;
             // This line survives only for unknown types, because the other cases assign Text and
             // overwrite it.
             this.fileDataTextBox.Text = this.fileDataTextBox.Text + "Loading " + offset.ToString() + "\r\n";
