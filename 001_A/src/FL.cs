@@ -140,7 +140,7 @@ namespace A
 
 		private void CategoryChanged(object sender, EventArgs e)
 		{
-			// In plain mode the full map.eo list is reloaded before the category checks run.
+			// In plain mode the full map.eo list is reloaded, and the category checks are skipped.
 			if (!categoryBox.Visible)
 			{
 				List<string> strings = shownStrings = map.eo;
@@ -153,6 +153,7 @@ namespace A
 					strings[i]
 					}));
 				}
+				return;
 			}
 			if (categoryBox.SelectedIndex < 0)
 			{
@@ -214,10 +215,10 @@ namespace A
 			stringList.Items.Clear();
 			for (int i = 0; i < shownStrings.Count; i++)
 			{
-				bool matches = false;
+				bool matches = true;
 				// Every non-empty word must occur in the string, ignoring case, so "foo bar"
 				// matches "bar_foo" but not "foo". An empty word keeps the previous word's result,
-				// so an empty first word matches nothing.
+				// so an empty word is skipped.
 				string[] words = searchBox.Text.Split(' ');
 				foreach (string word in words)
 				{
