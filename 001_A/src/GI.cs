@@ -291,6 +291,7 @@ namespace A
             if (cache.aev == null)
             {
                 cache.aev = RZB.A();
+                banks.Clear();
                 this.ScanBanks();
             }
             List<U> primary;
