@@ -50,7 +50,7 @@ namespace A
                     // With no resolver, external DTDs and entities referenced by the file are not
                     // fetched.
                     document.XmlResolver = null;
-                    document.Load(stream);
+                    try { document.Load(stream); } finally { stream.Dispose(); }
                     settingsRoot = document.DocumentElement;
                     stream.Close();
                     stream.Dispose();
@@ -78,7 +78,10 @@ namespace A
         }
         void LoadFields()
         {
+            Control[] oldControls = new Control[fieldPanel.Controls.Count];
+            fieldPanel.Controls.CopyTo(oldControls, 0);
             fieldPanel.Controls.Clear();
+            foreach (Control oldControl in oldControls) oldControl.Dispose();
             int top = 5;
             foreach (XmlNode node in settingsRoot.ChildNodes)
             {
