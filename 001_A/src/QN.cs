@@ -38,20 +38,26 @@ namespace A
             foreach(var cName in of.FileNames)
             {
                 var fStream = new FileStream(cName, FileMode.Open, FileAccess.Read);
-                var XmlDoc = new XmlDocument();
-                // With no resolver, external references in the input are not fetched while
-                // loading.
-                XmlDoc.XmlResolver = null;
+                try
+                {
+                    var XmlDoc = new XmlDocument();
+                    // With no resolver, external references in the input are not fetched while
+                    // loading.
+                    XmlDoc.XmlResolver = null;
 
-                XmlDoc.Load(fStream);
+                    XmlDoc.Load(fStream);
 
-                // The base name is the text after the last UQ.A(1128) and before the first dot, so
-                // "a.b.xml" gives "a". With no separator, LastIndexOf returns -1 and the whole
-                // name is used.
-                var CarnellCodeFile = cName.Substring(cName.LastIndexOf(UQ.A(1128)) + 1).Split('.')[0];
-                GUI_DumpFunction(XmlDoc, CarnellCodeFile, Folderdialog.SelectedPath);
+                    // The base name is the text after the last UQ.A(1128) and before the first dot, so
+                    // "a.b.xml" gives "a". With no separator, LastIndexOf returns -1 and the whole
+                    // name is used.
+                    var CarnellCodeFile = cName.Substring(cName.LastIndexOf(UQ.A(1128)) + 1).Split('.')[0];
+                    GUI_DumpFunction(XmlDoc, CarnellCodeFile, Folderdialog.SelectedPath);
 
-                fStream.Close(); fStream.Dispose();
+                }
+                finally
+                {
+                    fStream.Close(); fStream.Dispose();
+                }
             }
         }
 
@@ -64,48 +70,54 @@ namespace A
             // leave only the last output.
             var fStreamCreate = new FileStream(NewXmlFile, FileMode.Create);
             var XmlTextWriter = new XmlTextWriter(fStreamCreate, Encoding.UTF8);
-
-            XmlTextWriter.Formatting = System.Xml.Formatting.Indented;
-
-            XmlTextWriter.WriteStartElement(UQ.A(18243));
-
-            // This first child gathers copies of the root's matching children, keeping their
-            // attributes and text.
-            XmlTextWriter.WriteStartElement(UQ.A(18256));
-
-            foreach (XmlNode X in Root.ChildNodes)
+            try
             {
-                // Names are lowercased before comparing, so input casing does not matter against a
-                // lowercase constant.
-                if (X.Name.ToLower() == UQ.A(18275))
+
+                XmlTextWriter.Formatting = System.Xml.Formatting.Indented;
+
+                XmlTextWriter.WriteStartElement(UQ.A(18243));
+
+                // This first child gathers copies of the root's matching children, keeping their
+                // attributes and text.
+                XmlTextWriter.WriteStartElement(UQ.A(18256));
+
+                foreach (XmlNode X in Root.ChildNodes)
                 {
-                    XmlTextWriter.WriteStartElement(UQ.A(18275));
-
-                    foreach(XmlAttribute Atribute in X.Attributes)
+                    // Names are lowercased before comparing, so input casing does not matter against a
+                    // lowercase constant.
+                    if (X.Name.ToLower() == UQ.A(18275))
                     {
-                        XmlTextWriter.WriteAttributeString(Atribute.Name, Atribute.Value);
+                        XmlTextWriter.WriteStartElement(UQ.A(18275));
+
+                        foreach(XmlAttribute Atribute in X.Attributes)
+                        {
+                            XmlTextWriter.WriteAttributeString(Atribute.Name, Atribute.Value);
+                        }
+
+                        XmlTextWriter.WriteString(X.InnerText);
+                        XmlTextWriter.WriteEndElement();
                     }
-
-                    XmlTextWriter.WriteString(X.InnerText);
-                    XmlTextWriter.WriteEndElement();
                 }
-            }
 
-            // Closes the first child. Every root child is then passed to the recursive dump,
-            // including those already copied above.
-            XmlTextWriter.WriteEndElement();
+                // Closes the first child. Every root child is then passed to the recursive dump,
+                // including those already copied above.
+                XmlTextWriter.WriteEndElement();
 
-            foreach (XmlNode XNode in Root.ChildNodes)
-            {
-                GUI_RecursiveDump(XmlTextWriter, XNode);
-            }
+                foreach (XmlNode XNode in Root.ChildNodes)
+                {
+                    GUI_RecursiveDump(XmlTextWriter, XNode);
+                }
             
 
-            // Closes the outermost element.
-            XmlTextWriter.WriteEndElement();
+                // Closes the outermost element.
+                XmlTextWriter.WriteEndElement();
 
-            // Close flushes the writer and also closes the underlying FileStream.
-            XmlTextWriter.Close();
+            }
+            finally
+            {
+                // Close flushes the writer and also closes the underlying FileStream.
+                XmlTextWriter.Close();
+            }
         }
 
         private void GUI_WriteValueAttributes(XmlTextWriter XMLTextWriter, XmlNode XNode)
