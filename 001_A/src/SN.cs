@@ -95,7 +95,7 @@ namespace A
             this.BlockAlign = GR.A(S);
             this.BitsPerSample = GR.A(S);
 
-            short ExtraDataSize = GR.A(S);
+            short ExtraDataSize = chunkSize >= 18 ? GR.A(S) : (short)0;
 
             // The length comes from the file's own field.
             this.ExtraData = S.ReadBytes(ExtraDataSize);
