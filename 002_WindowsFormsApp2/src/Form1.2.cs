@@ -5,8 +5,8 @@
  * pattern and then inverts the field, so the field decides what is written and the switch's value
  * is never read. The map-dependent handlers first call MN(), then choose addresses by comparing
  * labelX2.Text against nine map names; a name that matches none writes nothing and leaves the flag
- * as it was. Those handlers swallow every exception, while the three handlers with fixed addresses
- * let exceptions reach the form's event dispatch.
+ * as it was. Those handlers catch every exception and show its message, while the three handlers
+ * with fixed addresses let exceptions reach the form's event dispatch.
  */
 using System;
 using System.Windows.Forms;
@@ -30,8 +30,8 @@ namespace WindowsFormsApp2
             // MN() is called outside the try block, so an exception from it is not caught below,
             // and none of the writes happen.
             MN();
-            // The catch discards every exception, including JRPC connection failures. A failed
-            // write shows no message, and the switch keeps its new position.
+            // The catch shows every exception, including JRPC connection failures, in a message
+            // box, and the switch keeps its new position.
             try
             {
                 // Map names are compared with ordinal, case-sensitive string equality. A label
@@ -221,9 +221,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -422,9 +422,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -443,7 +443,7 @@ namespace WindowsFormsApp2
                 {
                     // The twelve addresses are written one call at a time. A failure midway leaves
                     // the earlier ones changed, the later ones untouched, and Bottomless
-                    // unflipped, and the catch below hides that partial state.
+                    // unflipped, and the catch below only reports the error.
                     if (Bottomless == true)
                     {
                         // new byte[2] is zero-filled by the runtime, so each of these calls writes
@@ -592,9 +592,9 @@ namespace WindowsFormsApp2
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
     }
