@@ -5,8 +5,8 @@
  * from a boolean field, write those bytes to that map's addresses, then flip the field. The fields
  * terminator, matrixvision, SprintLaunch, underwater and bobble are the only state, and each one
  * is shared by all maps for its effect. As a result, the branch taken depends on earlier toggles
- * made on any map. All writes run on the UI thread inside a try whose catch discards every
- * exception.
+ * made on any map. All writes run on the UI thread inside a try whose catch shows the message of
+ * every exception.
  */
 using DevComponents.DotNetBar;
 using System;
@@ -27,9 +27,9 @@ namespace WindowsFormsApp2
         private void switchButton32_ValueChanged(object sender, EventArgs e)
         {
             // MN runs before the try, so an exception it throws reaches the caller instead of the
-            // empty catch below.
+            // catch below.
             MN();
-            // An exception from any write ends up in the empty catch. Writes made before it stay
+            // An exception from any write ends up in the catch. Writes made before it stay
             // in place, and the flag assignment after them is skipped, so the next toggle runs the
             // same branch again.
             try
@@ -354,9 +354,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Write to console failed: " + ex.Message);
             }
         }
 
@@ -565,9 +565,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Write to console failed: " + ex.Message);
             }
         }
 
@@ -635,9 +635,9 @@ namespace WindowsFormsApp2
                     MessageBox.Show("Not on This Map!");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Write to console failed: " + ex.Message);
             }
         }
 
@@ -707,9 +707,9 @@ namespace WindowsFormsApp2
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Write to console failed: " + ex.Message);
             }
 
         }
@@ -878,9 +878,9 @@ namespace WindowsFormsApp2
             }
 
 
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Write to console failed: " + ex.Message);
             }
         }
     }
