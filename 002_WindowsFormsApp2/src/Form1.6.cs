@@ -5,8 +5,8 @@
  * then, inside a try block, acts only when labelX2 shows "Forge World", and picks the records from
  * the text of its own combo box's selected item. The handlers share the look names, the
  * non-default record tails and the final one-byte write; they differ only in combo box, target
- * addresses and "Default" records. Any exception inside the try is swallowed, so a failed click
- * shows nothing to the user.
+ * addresses and "Default" records. Any exception inside the try is caught and its message is
+ * shown to the user.
  */
 using System;
 using DevComponents.DotNetBar;
@@ -28,8 +28,8 @@ namespace WindowsFormsApp2
             // and an exception it throws is not caught by this handler's catch.
             MN();
             // A null SelectedItem makes ToString throw NullReferenceException, which lands here
-            // and ends the click silently, as does a failing JRPC call. Records already written
-            // earlier in the chosen branch stay in game memory; nothing undoes them.
+            // and ends the click with its message shown, as does a failing JRPC call. Records
+            // already written earlier in the chosen branch stay in game memory; nothing undoes them.
             try
             {
                 // String == is an ordinal, case-sensitive comparison, so the label must read
@@ -57,7 +57,7 @@ namespace WindowsFormsApp2
                     else if (comboBoxEx27.SelectedItem.ToString() == "UNSC Decals") { JRPC.SetMemory(3205575368, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(3205575324, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(3205575456, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(2199197082, new byte[] { 0x02 }); }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// Same flow as buttonX75_Click, but it reads comboBoxEx28 and targets 3198392156,
@@ -70,7 +70,7 @@ namespace WindowsFormsApp2
             // As in the other handlers, MN is called outside the try, on every click, whatever map
             // the label names.
             MN();
-            // A missing selection or a failed write ends the click with no message, and writes
+            // A missing selection or a failed write ends the click with a message, and writes
             // already made by the chosen branch are not undone.
             try
             {
@@ -95,7 +95,7 @@ namespace WindowsFormsApp2
                     else if (comboBoxEx28.SelectedItem.ToString() == "UNSC Decals") { JRPC.SetMemory(3198392156, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(3198392200, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(3198392244, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(2199197082, new byte[] { 0x02 }); }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// Same flow again, this time for comboBoxEx29 and the group at 3205906112, 3205906156 and
@@ -106,8 +106,8 @@ namespace WindowsFormsApp2
             // MN is called outside the try here as well, so it runs even when the map check later
             // fails.
             MN();
-            // Exceptions from ToString on a null selection, or from any JRPC call, are swallowed
-            // here too, leaving earlier writes of the branch in place.
+            // Exceptions from ToString on a null selection, or from any JRPC call, are caught
+            // here too and their message shown, leaving earlier writes of the branch in place.
             try
             {
                 // Only the exact label text "Forge World" lets writes through; a mismatch returns
@@ -133,7 +133,7 @@ namespace WindowsFormsApp2
                     else if (comboBoxEx29.SelectedItem.ToString() == "UNSC Decals") { JRPC.SetMemory(3205906112, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(3205906156, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(3205906200, new byte[] { 0x72, 0x6D, 0x73, 0x68, 0, 0, 0, 0, 0, 0, 0, 0, 0xf6, 0xfe, 0x11, 0x8b }); JRPC.SetMemory(2199197082, new byte[] { 0x02 }); }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
         }
     }
 }
