@@ -1,8 +1,8 @@
 /*
  * Three button handlers each overwrite one group of fixed memory slots with a 16-byte value chosen
  * by the text of a drop-down, then write the single byte 2 to one shared address. Each handler
- * calls MN, then, inside a try block whose catch discards every exception, checks that labelX2
- * reads exactly "Forge World" before matching the drop-down text against ten style names. The
+ * calls MN, then, inside a try block whose catch shows the message of any exception, checks that
+ * labelX2 reads exactly "Forge World" before matching the drop-down text against ten style names. The
  * handlers share no fields and differ only in their drop-down, their slot addresses and how many
  * slots they fill: four, three and two. Every value written begins with the same twelve bytes and
  * differs only in its last four. Apart from "Default", a style writes one identical value into
@@ -28,12 +28,12 @@ namespace WindowsFormsApp2
         /// </summary>
         private void buttonX78_Click(object sender, EventArgs e)
         {
-            // MN runs before the try block, so an exception it raises is not absorbed by the empty
+            // MN runs before the try block, so an exception it raises is not handled by the
             // catch below and leaves this handler before any slot is written.
             MN();
-            // From here on, every exception is caught and dropped with no message. A failed write
-            // or a missing selection ends the handler quietly, and any writes that already
-            // finished stay in place.
+            // From here on, every exception is caught and its message shown. A failed write
+            // or a missing selection ends the handler with that message, and any writes that
+            // already finished stay in place.
             try
             {
                 // The cast to Control reads the label's text through the base Text property.
@@ -44,7 +44,7 @@ namespace WindowsFormsApp2
                 {
                     // SelectedItem.ToString() is evaluated again by each else-if below, up to ten
                     // times for "UNSC Decals". With nothing selected, SelectedItem is null and
-                    // this first call throws NullReferenceException, which the catch drops, so no
+                    // this first call throws NullReferenceException, which the catch reports, so no
                     // slot changes. A selection whose text matches none of the ten names falls
                     // through every branch and also writes nothing.
                     if (comboBoxEx34.SelectedItem.ToString() == "Default")
@@ -1063,8 +1063,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1078,8 +1079,8 @@ namespace WindowsFormsApp2
             // MN runs on every click, even when the label text or the selection later leads to no
             // writes at all.
             MN();
-            // Exceptions raised inside, including the one from a null SelectedItem, are dropped by
-            // the empty catch.
+            // Exceptions raised inside, including the one from a null SelectedItem, are reported by
+            // the catch in a message box.
             try
             {
                 // The label text is checked the same way as in the other handlers. comboBoxEx38 is
@@ -1850,8 +1851,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1865,8 +1867,8 @@ namespace WindowsFormsApp2
             // MN is the only call made on every click; everything after it depends on the label
             // and the drop-down.
             MN();
-            // As in the other handlers, the empty catch covers everything inside, so a failure
-            // here shows nothing to the user.
+            // As in the other handlers, the catch covers everything inside, so a failure
+            // here shows its message to the user.
             try
             {
                 // Without the exact "Forge World" text, comboBoxEx45 is never read and nothing is
@@ -2402,7 +2404,7 @@ namespace WindowsFormsApp2
                             139
                         });
                         // This is the last branch. An unmatched selection, a null selection or a
-                        // failed write all end in the empty catch or at the end of the try without
+                        // failed write all end in the catch or at the end of the try without
                         // reaching this line.
                         JRPC.SetMemory(2199197082u, new byte[1]
                         {
@@ -2411,8 +2413,9 @@ namespace WindowsFormsApp2
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
