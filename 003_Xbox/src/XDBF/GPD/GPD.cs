@@ -101,14 +101,24 @@ namespace Xbox.XDBF.GPD
         public List<AvatarAward> AvatarAwards { get; private set; }
 
         /// <summary>
-        /// The file is opened for read and write and stays open until Close. Init closes it again
-        /// and throws if the header or the tables fail validation.
+        /// The file is opened for read and write and stays open until Close. If Init throws, the
+        /// file is closed again before the exception goes on.
         /// </summary>
         public GPD(string filename)
         {
             reader = new Xbox.IO.Reader(File.Open(filename, FileMode.Open, FileAccess.ReadWrite), Xbox.IO.BaseIO.ByteOrder.BigEndian);
             writer = new Xbox.IO.Writer(reader.BaseStream, Xbox.IO.BaseIO.ByteOrder.BigEndian);
-            Init();
+            try
+            {
+                Init();
+            }
+            catch
+            {
+                // InitMetadata may have closed the writer already, so the stream is closed
+                // directly.
+                reader.BaseStream.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -248,14 +258,15 @@ namespace Xbox.XDBF.GPD
                 record.OffsetInTable = reader.BaseStream.Position;
                 record.OffsetSpecifier = reader.ReadInt32();
                 record.Length = reader.ReadInt32();
+                FreeSpaceRecordTable.Add(record);
             }
         }
 
         /// <summary>
         /// For each achievement record other than the sync entries, the loader seeks to the data
         /// and reads a fixed 0x1C-byte block: size, ID, image ID, gamerscore, flags and an 8-byte
-        /// time. Three null-terminated UTF-16 strings follow. Any other struct size throws, and the
-        /// stream stays open.
+        /// time. Three null-terminated UTF-16 strings follow. Any other struct size throws, and only
+        /// the file-name constructor then closes the stream.
         /// </summary>
         void InitAchievements()
         {
@@ -600,6 +611,23 @@ namespace Xbox.XDBF.GPD
 
             for (int i = 0; i < RecordTable.Count; i++)
             {
+                if (RecordTable[i].OffsetInTable > recordToRemove.OffsetInTable)
+                {
+                    Record temp = RecordTable[i];
+                    temp.OffsetInTable -= 18;
+                    RecordTable[i] = temp;
+                }
+            }
+
+            for (int i = 0; i < FreeSpaceRecordTable.Count; i++)
+            {
+                FreeSpaceRecord temp = FreeSpaceRecordTable[i];
+                temp.OffsetInTable -= 18;
+                FreeSpaceRecordTable[i] = temp;
+            }
+
+            for (int i = 0; i < RecordTable.Count; i++)
+            {
                 // The matching is done by OffsetSpecifier, and only the first record with that
                 // specifier is dropped from the list.
                 if (RecordTable[i].OffsetSpecifier == recordToRemove.OffsetSpecifier)
@@ -649,6 +677,16 @@ namespace Xbox.XDBF.GPD
 
             FreeSpaceTableLength -= 1;
             FreeSpaceTableEntryCount -= 1;
+
+            for (int i = 0; i < FreeSpaceRecordTable.Count; i++)
+            {
+                if (FreeSpaceRecordTable[i].OffsetInTable > recordToRemove.OffsetInTable)
+                {
+                    FreeSpaceRecord temp = FreeSpaceRecordTable[i];
+                    temp.OffsetInTable -= 8;
+                    FreeSpaceRecordTable[i] = temp;
+                }
+            }
 
             for (int i = 0; i < FreeSpaceRecordTable.Count; i++)
             {
@@ -742,8 +780,9 @@ namespace Xbox.XDBF.GPD
             writer.RemoveSection((int)(FreeSpaceTableEntryCount * 8) + 24 + (int)(EntryTableLength * 18), (int)(FreeSpaceTableLength * 8) + 24 + (int)(EntryTableLength * 18));
             FreeSpaceTableLength = FreeSpaceTableEntryCount;
 
-            foreach (FreeSpaceRecord freeSpaceRecord in FreeSpaceRecordTable)
-                RemoveEntry(freeSpaceRecord);
+            // The loaded free-space entries are dropped, so the end marker below is the only one
+            // and Write puts it in the first slot.
+            FreeSpaceRecordTable.Clear();
 
             // add EOF marker
             ushort removed = 0;
