@@ -51,8 +51,15 @@ namespace A.Tests
             list.A(map, TN.B);
             Reflect.Field<TextBox>(list, "searchBox").Text = "WORLD big";
             Assert.Equal(new[] { "big world" }, Shown(list));
+            Reflect.Field<TextBox>(list, "searchBox").Text = " big"; // an empty first word is skipped
+            Assert.Equal(new[] { "big world" }, Shown(list));
             Reflect.Field<TextBox>(list, "searchBox").Text = "";
             Assert.Equal(4, Shown(list).Length);
+
+            list.A(map); // all strings again, after a category was shown
+            Reflect.Field<TextBox>(list, "searchBox").Text = "a";
+            Reflect.Field<TextBox>(list, "searchBox").Text = "";
+            Assert.Equal(new[] { "alpha", "beta", "gamma" }, Shown(list));
         }
 
         [Fact]
