@@ -182,6 +182,8 @@ namespace A.Tests
             var viewer = new EQ();
             viewer.B(package, package.Entries[0]);
             Assert.Equal("héllo\nworld", Text(viewer));
+            SplitContainer split = Reflect.Field<SplitContainer>(viewer, "directorySplit");
+            Assert.True(split.Panel1Collapsed && !split.Panel2Collapsed); // the text, not the tree, is shown
             viewer.B(package, package.Entries[1]);
             Assert.EndsWith("ERROR: Unknown file type\n", Text(viewer).Replace("\r", ""));
         }
