@@ -39,6 +39,13 @@ namespace A.Tests
             return BE("RIFX", body.Length, body);
         }
 
+        /// <summary>The same PCM sound with a 16-byte format chunk, which has no extra-size field.</summary>
+        static byte[] Rifx16()
+        {
+            byte[] body = BE("WAVE", "fmt ", 16, (short)1, (short)1, 8000, 16000, (short)2, (short)16, "data", 6, Pcm());
+            return BE("RIFX", body.Length, body);
+        }
+
         static byte[] Pcm() { return BE(Samples.Cast<object>().ToArray()); }
 
         static byte[] Obj(byte kind, uint id, byte[] body) { return BE(kind, body.Length + 4, id, body); }
@@ -140,7 +147,7 @@ namespace A.Tests
         [Fact]
         public void GiListsPreviewsAndExtractsTheSoundsTheTagsEventReaches()
         {
-            FQ map = Halo4(Rifx("WAVE", 1, Pcm()));
+            FQ map = Halo4(Rifx16());
             var gi = Shown(new GI());
             gi.A(map, map.en[0]);
             gi.A(map, map.en[0]); // a second tag shown in the same control scans the packages again
@@ -160,11 +167,18 @@ namespace A.Tests
             FQ map = Halo4(Rifx("WAVE", 1, Pcm()));
             string folder = Reflect.Temp("");
             Directory.CreateDirectory(folder);
-            new GI().A(Path.Combine(folder, "out"), map, map.en[0], KL.WAV, false);
+            var gi = new GI();
+            gi.A(Path.Combine(folder, "out"), map, map.en[0], KL.WAV, false);
             string[] files = Directory.GetFiles(folder);
             Assert.Equal(2, files.Length);
             foreach (string file in files) AssertWav(file);
             Assert.NotNull(map.aev[Event]);
+
+            FQ second = Halo4(Rifx("WAVE", 1, Pcm())); // the same control on another map finds only that map's sounds
+            string other = Reflect.Temp("");
+            Directory.CreateDirectory(other);
+            gi.A(Path.Combine(other, "out"), second, second.en[0], KL.WAV, false);
+            Assert.Equal(2, Directory.GetFiles(other).Length);
 
             File.WriteAllText(files[0], "kept");
             new GI().A(Path.Combine(folder, "out"), map, map.en[0], KL.WAV, false); // without overwrite: stops there
