@@ -133,6 +133,7 @@ namespace A.Tests
             File.WriteAllText(Path.Combine(plugins, "Halo2Xbox", "bipd", "settings.xml"), "<plugin><Int32");
             viewer.A(map, map.en[1], false, plugins);
             Assert.StartsWith("Invalid XML file.", Texts(Fields(viewer).Single()));
+            File.Open(Path.Combine(plugins, "Halo2Xbox", "bipd", "settings.xml"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose(); // released
         }
 
         [Fact]
