@@ -53,6 +53,20 @@ namespace Xbox.Tests
             gpd.Close();
         }
 
+        // A file that fails to load is closed again, whichever check refuses it.
+        [Fact]
+        public void Open_AFileThatFailsToLoadIsReleased()
+        {
+            string file = Path.Combine(Output, "broken.gpd");
+            File.WriteAllBytes(file, new Profile().Add(GPD.Namespaces.Achievements, 1, new byte[0x1C]).ToBytes());
+            Assert.Equal("Invalid struct size: achievement.", Assert.Throws<Exception>(() => new GPD(file)).Message);
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+
+            File.WriteAllBytes(file, new byte[64]);
+            Assert.Equal("Not a valid GPD file (invalid magic).", Assert.Throws<Exception>(() => new GPD(file)).Message);
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
+
         [Fact]
         public void Lookups_FindSettingsAndRecordData()
         {
@@ -100,6 +114,7 @@ namespace Xbox.Tests
             GPD reopened = new GPD(ms.ToArray());
             Assert.Equal(name, reopened.GetGameName());
             Assert.Equal(expected, Summary(reopened));
+            Assert.Equal(reopened.RecordTable.Sum(r => r.Length), reopened.FreeSpaceRecordTable.Single().OffsetSpecifier); // the free space moves with the data
         }
 
         [Fact]
