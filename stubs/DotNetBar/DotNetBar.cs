@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    // Form1.8.cs casts 0 and 9 to these enums where its sibling files name OrangeWithBackground
+    // Form1.Layout.HelmetButtons.cs casts 0 and 9 to these enums where its sibling files name OrangeWithBackground
     // and StyleManagerControlled, so those two members carry those numbers.
     public enum eButtonColor { OrangeWithBackground = 0, Orange, Flat }
     public enum eDotNetBarStyle { Office2007, Office2010, StyleManagerControlled = 9 }
