@@ -52,8 +52,6 @@ namespace A
                     document.XmlResolver = null;
                     try { document.Load(stream); } finally { stream.Dispose(); }
                     settingsRoot = document.DocumentElement;
-                    stream.Close();
-                    stream.Dispose();
                     LoadFields();
                 }
                 catch
