@@ -307,11 +307,15 @@ namespace Adjutant.Library.Definitions
                     case 5:
                         UPB.A(VPB.A(Tabs), PreviewPage);
                         GLB.A(WR.B(DataPage));
-                        // Below 6, the break leaves the switch before the MetaPage load below, so
-                        // MetaLoaded stays false for this tag.
+                        // Below 6 there is no data page; the meta page still loads if it is shown.
                         if ((int)Cache.eq < 6)
                         {
                             UPB.A(VPB.A(Tabs), DataPage);
+                            if (RPB.A(Tabs) == MetaPage)
+                            {
+                                MetaViewer.A(Cache, CacheTag, GPB.A(Settings.adp, HP.L), Settings.C);
+                                MetaLoaded = true;
+                            }
                             break;
                         }
                         if (!WJC.A(VPB.A(Tabs), DataPage))
