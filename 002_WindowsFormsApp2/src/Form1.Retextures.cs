@@ -18,8 +18,9 @@ namespace WindowsFormsApp2
     {
         /// <summary>
         /// Applies the look chosen in comboBoxEx27 to the group whose records sit at 3205575324,
-        /// 3205575368 and 3205575456, which are 44 bytes apart; they are written out of ascending
-        /// order, the middle address first. A click writes nothing when the label shows any other
+        /// 3205575368, 44 bytes on, and 3205575456, 88 bytes past that, so the slot between them is
+        /// not written, as in buttonX78's group; they are written out of ascending order, the
+        /// middle address first. A click writes nothing when the label shows any other
         /// map name, or when the selected text matches none of the eleven listed names.
         /// </summary>
         private void buttonX75_Click(object sender, EventArgs e)
